@@ -10,7 +10,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Drawing;
-using System.Web.UI.WebControls.Expressions;
 
 public partial class inv_purchaseorder_request : System.Web.UI.Page
 {
@@ -84,7 +83,7 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
     {
     }
 
-    protected void Page_PreInit(object sender, EventArgs e)
+    protected void Page_Init(object sender, EventArgs e)
     {
         try
         {
