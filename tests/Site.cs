@@ -44,12 +44,13 @@ public sealed class Site : IDisposable
         using HttpClient client = new();
         for (DateTime end = DateTime.Now.AddSeconds(90); ; Thread.Sleep(300))
         {
+            Assert.True(DateTime.Now < end && !host.HasExited, "the site did not start");
             try
             {
                 if (client.GetAsync(BaseUrl + "/SignIn.axd").Result.StatusCode == HttpStatusCode.OK)
                     break;
             }
-            catch (AggregateException) when (DateTime.Now < end && !host.HasExited)
+            catch (AggregateException)
             {
             }
         }
