@@ -14,6 +14,7 @@ if [ ! -f "$site/App_Data/inventory.db" ]; then
     sqlite3 "$site/App_Data/inventory.db" < "$site/App_Data/schema.sql"
 fi
 run="$(mktemp -d)"
+chmod 755 "$run"
 sed -e "s|@RUN@|$run|g" -e "s|@PORT@|$port|g" -e "s|@FASTCGI_PORT@|$fastcgi_port|g" -e "s|@SITE@|$site|g" \
     "$here/nginx.conf" > "$run/nginx.conf"
 export MONO_IOMAP=all

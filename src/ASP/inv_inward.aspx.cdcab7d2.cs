@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
-using Gios.Pdf;
 using System.Drawing;
 using System.Drawing.Imaging;
 using FarPoint.Web.Spread;

@@ -7,7 +7,6 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class inventorymod_inv_inward_aspx : global::inv_inward, global::System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -19,7 +18,7 @@ namespace ASP {
             ctrl.Width = new global::System.Web.UI.WebControls.Unit(40D, global::System.Web.UI.WebControls.UnitType.Pixel);
             ctrl.Height = new global::System.Web.UI.WebControls.Unit(40D, global::System.Web.UI.WebControls.UnitType.Pixel);
             ctrl.ImageUrl = "~/images/close.png";
-            ((global::System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "height: 40px; width: 40px; height: 30px; width: 30px; position: absolute;\r\n " +
+            ((global::System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute;\r\n " +
                     "                   margin-top: 68px; margin-left: 438px;");
             ctrl.Click += new global::System.Web.UI.ImageClickEventHandler(this.imgbtn_closepopclose2_Click);
             return ctrl;

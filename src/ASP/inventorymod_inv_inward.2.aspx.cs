@@ -8,8 +8,6 @@ namespace ASP
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using Controls_ComboBoxAddNew;
-    using StockUserControls;
     using FarPoint.Web.Spread;
     using System.Drawing.Imaging;
     using AjaxControlToolkit;

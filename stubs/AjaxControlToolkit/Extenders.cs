@@ -50,6 +50,7 @@ namespace AjaxControlToolkit
     public class CalendarExtender : ExtenderControlBase
     {
         public string Format { get; set; } = "d";
+        public string CssClass { get; set; } = "";
     }
 
     public class FilteredTextBoxExtender : ExtenderControlBase

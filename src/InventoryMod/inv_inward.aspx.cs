@@ -1,0 +1,554 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+using System.Web.Services;
+using System.Web.UI.DataVisualization.Charting;
+using System.Drawing.Imaging;
+
+
+
+public partial class inv_inward
+    : System.Web.UI.Page
+{
+    protected System.Web.UI.WebControls.ImageButton ImageButton2;
+    protected System.Web.UI.WebControls.Label lbl_header3;
+    protected System.Web.UI.WebControls.Label lbl_vendor1;
+    protected System.Web.UI.WebControls.DropDownList ddl_vendor1;
+    /// <summary>
+    /// lbl_orders and txt_orders also start hidden, separately from div4, so showing div4 alone
+    /// leaves the order picker out.
+    /// </summary>
+    protected System.Web.UI.WebControls.Label lbl_orders;
+    protected System.Web.UI.WebControls.TextBox txt_orders;
+    /// <summary>
+    /// Each Select All box and its list post back on every change, so each click costs a round
+    /// trip.
+    /// </summary>
+    protected System.Web.UI.WebControls.CheckBox cb_orders;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_orders;
+    protected System.Web.UI.WebControls.Panel porders;
+    /// <summary>
+    /// The popup extenders find their text box and panel by ID string, so renaming txt_orders,
+    /// porders, txt_item1, p1, txt_item2 or Panel2 breaks the pop-up without a build error.
+    /// </summary>
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender5;
+    protected System.Web.UI.UpdatePanel UpdatePanel2;
+    protected System.Web.UI.WebControls.Label lbl_item1;
+    protected System.Web.UI.WebControls.TextBox txt_item1;
+    protected System.Web.UI.WebControls.CheckBox cb_items1;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_items1;
+    protected System.Web.UI.WebControls.Panel p1;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender1;
+    protected System.Web.UI.UpdatePanel upp2;
+    protected System.Web.UI.WebControls.Label lbl_fromdate1;
+    /// <summary>
+    /// Both calendar extenders write dates as dd/MM/yyyy, e.g. 05/03/2024 for 5 March, and any
+    /// parsing must match.
+    /// </summary>
+    protected System.Web.UI.WebControls.TextBox txt_fromdate1;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender2;
+    protected System.Web.UI.WebControls.Label lbl_todate1;
+    protected System.Web.UI.WebControls.TextBox txt_todate1;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender3;
+    protected System.Web.UI.WebControls.Button btn_go1;
+    /// <summary>
+    /// div4 and dirdiv both start with Visible false, so neither the order filter nor the
+    /// direct-receipt row renders until page code shows it.
+    /// </summary>
+    protected System.Web.UI.HtmlControls.HtmlGenericControl div4;
+    protected System.Web.UI.WebControls.Label lbl_vendor2;
+    protected System.Web.UI.WebControls.DropDownList ddl_vendor2;
+    protected System.Web.UI.WebControls.Label lbl_item2;
+    protected System.Web.UI.WebControls.TextBox txt_item2;
+    protected System.Web.UI.WebControls.CheckBox cb_dir;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_dir;
+    protected System.Web.UI.WebControls.Panel Panel2;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender7;
+    protected System.Web.UI.UpdatePanel UpdatePanel4;
+    protected System.Web.UI.WebControls.Button btn_dir;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl dirdiv;
+    protected System.Web.UI.WebControls.Label lbl_error1;
+    protected FarPoint.Web.Spread.FpSpread FpSpread2;
+    protected FarPoint.Web.Spread.FpSpread FpSpread4;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl dircectinward;
+    protected System.Web.UI.WebControls.Label lbl_storename;
+    protected System.Web.UI.WebControls.Label lbl_messname;
+    protected System.Web.UI.WebControls.Label lbl_dept;
+    protected System.Web.UI.WebControls.DropDownList ddl_storename;
+    protected System.Web.UI.WebControls.DropDownList ddl_Hostelname;
+    protected System.Web.UI.WebControls.DropDownList ddl_deptname;
+    protected System.Web.UI.WebControls.Label lbl_billdno;
+    protected System.Web.UI.WebControls.TextBox txt_dbillno;
+    protected System.Web.UI.WebControls.Label lbl_billddate;
+    protected System.Web.UI.WebControls.TextBox txt_BilldDate;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender7;
+    protected System.Web.UI.WebControls.Label lbl_staff;
+    protected System.Web.UI.WebControls.TextBox txt_staff;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender1;
+    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender1;
+    protected System.Web.UI.WebControls.Button btn_staff;
+    protected System.Web.UI.WebControls.Button btn_receive;
+    protected System.Web.UI.WebControls.Button btn_reject1;
+    protected System.Web.UI.WebControls.Button btn_wait1;
+    protected System.Web.UI.WebControls.Button btn_exit1;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl divbtns;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl popwindow;
+    protected System.Web.UI.WebControls.ImageButton ImageButton4;
+    protected System.Web.UI.WebControls.Label lblpop1qnty;
+    protected System.Web.UI.WebControls.TextBox txtpop1qnty;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender8;
+    protected System.Web.UI.WebControls.Label lblpop1rateunit;
+    protected System.Web.UI.WebControls.TextBox txtpop1rateunit;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender2;
+    protected System.Web.UI.WebControls.Label Label1;
+    protected System.Web.UI.WebControls.TextBox txt_date;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender6;
+    protected System.Web.UI.ScriptManager ScriptManager1;
+    protected System.Web.UI.WebControls.Label lbl_header;
+    protected System.Web.UI.WebControls.Label lbl_vendor;
+    protected System.Web.UI.WebControls.TextBox txt_vendor;
+    protected System.Web.UI.WebControls.CheckBox cb_vendor;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_vendor;
+    protected System.Web.UI.WebControls.Panel p2;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender2;
+    protected System.Web.UI.UpdatePanel upp3;
+    protected System.Web.UI.WebControls.Label lbl_ords;
+    protected System.Web.UI.WebControls.TextBox txt_ords;
+    protected System.Web.UI.WebControls.CheckBox cb_ords;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_ords;
+    protected System.Web.UI.WebControls.Panel pords;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender6;
+    protected System.Web.UI.UpdatePanel UpdatePanel3;
+    protected System.Web.UI.WebControls.Label lbl_itm;
+    protected System.Web.UI.WebControls.TextBox txt_item;
+    protected System.Web.UI.WebControls.CheckBox cb_item;
+    protected System.Web.UI.WebControls.CheckBoxList Cbl_item;
+    protected System.Web.UI.WebControls.Panel Panel4;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender4;
+    protected System.Web.UI.UpdatePanel upp1;
+    protected System.Web.UI.WebControls.Label lbl_fromdate;
+    protected System.Web.UI.WebControls.TextBox txt_fromdate;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender1;
+    protected System.Web.UI.WebControls.Label lbl_todate;
+    protected System.Web.UI.WebControls.TextBox txt_todate;
+    protected AjaxControlToolkit.CalendarExtender caltodate;
+    protected System.Web.UI.WebControls.RadioButton rdb_yettorec;
+    protected System.Web.UI.WebControls.RadioButton rdb_received;
+    protected System.Web.UI.WebControls.RadioButton rdb_reject;
+    protected System.Web.UI.WebControls.CheckBox cb_direct;
+    protected System.Web.UI.WebControls.RadioButton rdb_dirstore;
+    protected System.Web.UI.WebControls.RadioButton rdb_dirmess;
+    protected System.Web.UI.WebControls.RadioButton rdb_dirdept;
+    protected System.Web.UI.WebControls.TextBox txt_dirstorebase;
+    protected System.Web.UI.WebControls.CheckBox cb_dirstorebase;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_dirstorebase;
+    protected System.Web.UI.WebControls.Panel dirp1;
+    protected AjaxControlToolkit.PopupControlExtender PopupContro;
+    protected System.Web.UI.UpdatePanel UpdatePanel5;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl popupsscode1;
+    protected System.Web.UI.WebControls.ImageButton imgbtn_close;
+    protected System.Web.UI.WebControls.Label Label2;
+    protected System.Web.UI.WebControls.Label lbl_hostelname;
+    protected System.Web.UI.WebControls.TextBox txt_hostel1;
+    protected System.Web.UI.WebControls.CheckBox cb_hostel1;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_hostel1;
+    protected System.Web.UI.WebControls.Panel panelhostel;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender3;
+    protected System.Web.UI.UpdatePanel UpdatePanel1;
+    protected System.Web.UI.WebControls.Button btn_transfergo;
+    protected System.Web.UI.WebControls.Label lbl_error2;
+    protected FarPoint.Web.Spread.FpSpread FpSpread3;
+    protected System.Web.UI.WebControls.Button btn_transfer;
+    protected System.Web.UI.WebControls.Button btn_transferexit;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl div2;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl Div1;
+    protected System.Web.UI.WebControls.ImageButton ImageButton1;
+    protected System.Web.UI.WebControls.Label lbl_hostel3;
+    protected System.Web.UI.WebControls.DropDownList ddl_hostel3;
+    protected System.Web.UI.WebControls.Label lbl_totalqty;
+    protected System.Web.UI.WebControls.TextBox txt_totalQunatity;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender13;
+    protected System.Web.UI.WebControls.Label lbl_transferqut;
+    protected System.Web.UI.WebControls.TextBox txt_transferqty;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender9;
+    protected System.Web.UI.WebControls.Label lbl_date;
+    protected System.Web.UI.WebControls.TextBox txt_transferdate;
+    protected AjaxControlToolkit.CalendarExtender calfromdate;
+    protected System.Web.UI.WebControls.Button btn_newadd3;
+    protected System.Web.UI.WebControls.Button btn_exit3;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl div3;
+    protected System.Web.UI.WebControls.View store;
+    protected System.Web.UI.WebControls.TextBox txt_dirmessbase;
+    protected System.Web.UI.WebControls.CheckBox cb_dirmessbase;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_dirmessbase;
+    protected System.Web.UI.WebControls.Panel dirp2;
+    protected AjaxControlToolkit.PopupControlExtender sd;
+    protected System.Web.UI.UpdatePanel UpdatePanel6;
+    protected System.Web.UI.WebControls.View View1;
+    protected System.Web.UI.WebControls.TextBox txt_dirdepartbase;
+    protected System.Web.UI.WebControls.CheckBox cb_dirdepbase;
+    protected System.Web.UI.WebControls.CheckBoxList cbl_dirdepbase;
+    protected System.Web.UI.WebControls.Panel Panel1;
+    protected AjaxControlToolkit.PopupControlExtender PopupControlExtender8;
+    protected System.Web.UI.UpdatePanel UpdatePanel7;
+    protected System.Web.UI.WebControls.View View2;
+    protected System.Web.UI.WebControls.View View3;
+    protected System.Web.UI.WebControls.MultiView MultiView1;
+    protected System.Web.UI.WebControls.Button btn_go;
+    protected System.Web.UI.WebControls.Button btn_add;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl mdiv;
+    protected System.Web.UI.WebControls.Label lbl_error;
+    protected FarPoint.Web.Spread.FpSpread FpSpread1;
+    protected System.Web.UI.WebControls.Label lblvalidation1;
+    protected System.Web.UI.WebControls.Label lblrptname;
+    protected System.Web.UI.WebControls.TextBox txtexcelname;
+    protected System.Web.UI.WebControls.Button btnExcel;
+    protected System.Web.UI.WebControls.Button btnprintmaster;
+    protected System.Web.UI.WebControls.Button btn_yettoreceived;
+    protected System.Web.UI.WebControls.Button btnissue;
+    protected ASP.usercontrols_printmaster_ascx Printcontrol;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl rptprint;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl directinwardpop;
+    protected System.Web.UI.WebControls.ImageButton ImageButton3;
+    protected System.Web.UI.WebControls.Label lbl_selectstaffcode;
+    protected System.Web.UI.WebControls.Label lbl_college;
+    protected System.Web.UI.WebControls.DropDownList ddl_college;
+    protected System.Web.UI.WebControls.Label lbl_department;
+    protected System.Web.UI.WebControls.DropDownList ddl_department;
+    protected System.Web.UI.WebControls.Label lbl_searchby;
+    protected System.Web.UI.WebControls.DropDownList ddl_searchby;
+    protected System.Web.UI.WebControls.TextBox txt_searchby;
+    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender3;
+    protected System.Web.UI.WebControls.Button btn_go2;
+    protected System.Web.UI.WebControls.Label err;
+    protected System.Web.UI.WebControls.Label lbl_errorsearch;
+    protected System.Web.UI.WebControls.Label lbl_errorsearch1;
+    protected FarPoint.Web.Spread.FpSpread Fpstaff;
+    protected System.Web.UI.WebControls.Button btn_save1;
+    protected System.Web.UI.WebControls.Button btn_exit2;
+    protected System.Web.UI.WebControls.CheckBox cbdis;
+    protected System.Web.UI.WebControls.Label lblpop1dis;
+    protected System.Web.UI.WebControls.TextBox txtpop1dia;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender3;
+    protected System.Web.UI.WebControls.Label lblpop1disamt;
+    protected System.Web.UI.WebControls.Label lbl_sailingprize;
+    protected System.Web.UI.WebControls.TextBox txtpop1dis;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender14;
+    protected System.Web.UI.WebControls.TextBox txt_sailingprice;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender5;
+    protected System.Web.UI.WebControls.Label lblpop1tax;
+    protected System.Web.UI.WebControls.TextBox txtpop1tax;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender10;
+    protected System.Web.UI.WebControls.Label lblpop1exetax;
+    protected System.Web.UI.WebControls.TextBox txtpop1exetax;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender15;
+    protected System.Web.UI.WebControls.Label lblpop1educess;
+    protected System.Web.UI.WebControls.TextBox txtpop1educess;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender11;
+    protected System.Web.UI.WebControls.Label lblpop1higher;
+    protected System.Web.UI.WebControls.TextBox txtpop1higher;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender16;
+    protected System.Web.UI.WebControls.Label lblpop1otherchar;
+    protected System.Web.UI.WebControls.TextBox txtpop1otherchar;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender12;
+    protected System.Web.UI.WebControls.Label lblpop1des;
+    protected System.Web.UI.WebControls.TextBox txtpop1des;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender17;
+    protected System.Web.UI.WebControls.Label lbl_brandname;
+    protected System.Web.UI.WebControls.DropDownList ddl_brandname;
+    protected System.Web.UI.WebControls.TextBox txt_brandname;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender19;
+    protected System.Web.UI.WebControls.Label lblpop1totalcost;
+    protected System.Web.UI.WebControls.TextBox txtpop1totalcost;
+    protected System.Web.UI.WebControls.Label lbl_upbillno;
+    protected System.Web.UI.WebControls.TextBox txt_upbillno;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender4;
+    protected System.Web.UI.WebControls.Label lbl_upbilldate;
+    protected System.Web.UI.WebControls.TextBox txt_upbilldate;
+    protected AjaxControlToolkit.CalendarExtender CalendarExtender8;
+    protected System.Web.UI.WebControls.Label lbl_upstaff;
+    protected System.Web.UI.WebControls.TextBox txt_upstaff;
+    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender6;
+    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender2;
+    protected System.Web.UI.WebControls.Button btnupQ1;
+    protected System.Web.UI.WebControls.Button btn_directpo;
+    protected System.Web.UI.WebControls.Button btnpop1exit;
+    protected System.Web.UI.HtmlControls.HtmlGenericControl popupqty;
+
+    protected void Cbl_item_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void Cbl_vendor_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread1Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread1_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread2_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread3_Render(object sender, EventArgs e)
+    {
+    }
+
+    protected void FpSpread4Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void Fpspread1_render(object sender, EventArgs e)
+    {
+    }
+
+    protected void Fpspread4_render(object sender, EventArgs e)
+    {
+    }
+
+    protected void Issue_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnExcel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_add_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_dir_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_directpo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_exit1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_exit2_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_exit3_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go2_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_newadd3_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_receive_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_reject1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_save1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_staff_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_transfer_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_transferexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_transfergo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_wait1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_yettoreceived_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnpop1exit_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnprintmaster_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_dir_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_dirdepbase_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_direct_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_dirmessbase_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_dirstore_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_hostel1_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_item_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_items1_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_orders_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_ords_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_vendor_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_dir_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_dirdepbase_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_dirmessbase_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_dirstore_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_hostel1_SelectIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_items1_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_orders_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_ords_SelectedIndexChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void checkstaffname(object sender, EventArgs e)
+    {
+    }
+
+    protected void checkstaffname1(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_vendor2_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlvendorselect(object sender, EventArgs e)
+    {
+    }
+
+    protected void department_selectedindex_change(object sender, EventArgs e)
+    {
+    }
+
+    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void imagebtnpopclose4_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void imgbtn_closepopclose1_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void imgbtn_closepopclose2_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void imgbtn_closepopclose_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void rdb_dirdept_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_dirmess_Check(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_dirstore_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void receiced_check(object sender, EventArgs e)
+    {
+    }
+
+    protected void reject(object sender, EventArgs e)
+    {
+    }
+
+    protected void yettoreceived(object sender, EventArgs e)
+    {
+    }
+}
