@@ -4,8 +4,7 @@ using Xunit;
 
 namespace InventoryTests;
 
-[Collection("site")]
-public class InwardEntryTests(Site site)
+public class InwardEntryTests(Site site) : IClassFixture<Site>
 {
     const string Url = "/InventoryMod/inv_inward.aspx";
 

@@ -1,11 +1,26 @@
+using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using Xunit;
 
 namespace InventoryTests;
 
-[Collection("site")]
-public class PurchaseOrderRequestTests(Site site)
+/// <summary>A site with vendors, orders, items and the material requests of one indent.</summary>
+public sealed class RequestSite : Site
+{
+    public RequestSite() => Sql("""
+        insert into co_vendormaster values ('1','Apex Traders'), ('2','Bharat Stores');
+        insert into item_group values ('G1');
+        insert into item_master values ('1','Pen','G1'), ('2','Paper','G1');
+        insert into wounpvorder values ('IND1','1','Stationery','1'), ('IND1','2','Furniture','1');
+        insert into IndMasters values ('IND1','1','1');
+        insert into UBCL_MatReq values ('IND1','1',10,'P1','2026-12-01','1',null,'U1'), ('IND1','2',5,'P1','2026-12-02','1',null,'U1');
+        insert into Collinfo values ('C1','College');
+        insert into DeclarationPO values (100);
+        """);
+}
+
+public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<RequestSite>
 {
     const string Url = "/InventoryMod/inv_purchaseorder_request.aspx";
 
@@ -16,7 +31,101 @@ public class PurchaseOrderRequestTests(Site site)
         WebPage page = await browser.Get(Url);
         Assert.Equal(HttpStatusCode.OK, page.Status);
         Assert.Equal("Purchase Order Request", page.Text("lbl_header"));
-        foreach (string id in new[] { "txt_fromdate", "txt_todate", "rdb_request", "rdb_wait", "rdb_approval", "rdb_reject", "btn_go" })
+        foreach (string id in new[] { "txt_vendorname", "txtordercode", "txt_item", "txt_fromdate", "txt_todate", "rdb_request", "rdb_wait", "rdb_approval", "rdb_reject", "btn_go" })
             Assert.True(page.Shows(id), id);
+    }
+
+    /// <summary>Picks Apex Traders, Stationery and Pen, the December dates and a mode.</summary>
+    static async Task<WebPage> Picked(Browser browser, string mode, string from = "01/12/2026")
+    {
+        WebPage page = await browser.Get(Url);
+        page = await browser.Choose(page, mode);
+        page = await browser.Tick(page, "cbl_vendor", "Apex Traders");
+        page = await browser.Tick(page, "cbl_oc", "Stationery");
+        page = await browser.Tick(page, "cbl_item", "Pen");
+        return await browser.PostBack(page, button: "btn_go", changes: [("txt_fromdate", from), ("txt_todate", "31/12/2026")]);
+    }
+
+    [Fact]
+    public async Task RequestListsThePickedVendorAndOrderWithMatchingRequests()
+    {
+        WebPage page = await Picked(await site.SignIn(), "rdb_request");
+        Assert.Equal("Apex Traders", page.Value("txt_vendorname"));
+        Assert.Contains(page.Grid("FpSpread1"), row => row.Contains("1") && row.Contains("Stationery"));
+        Assert.False(page.Shows("lbl_error"));
+    }
+
+    [Fact]
+    public async Task ClickOnARowsVendorCodeRunsItsUpdatesAndSearchesAgain()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Picked(browser, "rdb_request");
+        page = await browser.PostBack(page, "FpSpread1", "Click,1,1");
+        Assert.Equal("Stationery", page.Text("lblordercode"));
+        Assert.Equal("1", page.Value("txt_vendorname")); // the vendor whose code is the row's order code (its Tag)
+        Assert.Contains(page.Grid("FpSpread1"), row => row.Contains("Stationery"));
+    }
+
+    [Fact]
+    public async Task PoPrintWritesAWaitingPurchaseOrderForEachListedItem()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Picked(browser, "rdb_wait");
+        Assert.Equal(["1", "1", "Apex Traders", "Apex Traders", "Stationery", "_", "IND1"], page.Grid("Fpspread3")[1]);
+        page = await browser.PostBack(page, button: "btn_poprint");
+        Assert.Equal("Purchase Order has Requested Successfully", page.Text("lbl_alert"));
+        Assert.Contains("101|U1|1|1|0", site.Sql("select Doc_Code, Reqbyusercode, OrderCode, VendorCode, CurrentStatus from InsPO"));
+        Assert.Contains("101|1", site.Sql("select ReqFK, ItemCode from InsPOItem"));
+        page = await browser.PostBack(page, button: "btn_errorclose");
+        Assert.False(page.Shows("lbl_alert"));
+    }
+
+    [Fact]
+    public async Task ApproveWritesThePurchaseOrderWithoutPoPrint()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Picked(browser, "rdb_approval");
+        Assert.True(page.Shows("btn_approval") && page.Shows("btn_reject") && !page.Shows("btn_poprint"));
+        int before = int.Parse(site.Sql("select count(*) from InsPO where OrderCode='1' and VendorCode='1'")[0]);
+        page = await browser.PostBack(page, button: "btn_approval");
+        Assert.Equal("Purchase Order has Requested Successfully", page.Text("lbl_alert"));
+        Assert.Equal(before + 1, int.Parse(site.Sql("select count(*) from InsPO where OrderCode='1' and VendorCode='1'")[0]));
+        Assert.False(page.Shows("pop_purchaseitems"));
+    }
+
+    [Fact]
+    public async Task RejectSetsTheRowsIndentInactive()
+    {
+        Browser browser = await site.SignIn();
+        site.Sql("update wounpvorder set ActiveStatus='1'");
+        WebPage page = await Picked(browser, "rdb_approval");
+        page = await browser.PostBack(page, button: "btn_reject");
+        Assert.Equal("Purchase Order has Rejected Successfully", page.Text("lbl_alert"));
+        Assert.Equal(["0", "0"], site.Sql("select ActiveStatus from wounpvorder where Ind_Code='IND1'"));
+        site.Sql("update wounpvorder set ActiveStatus='1'");
+    }
+
+    [Fact]
+    public async Task GoReportsTheFirstMissingPickThenAnUnmatchedRequest()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await browser.Get(Url);
+        page = await browser.Choose(page, "rdb_request");
+        page = await browser.PostBack(page, button: "btn_go");
+        Assert.Equal("Please Select Vendor Name", page.Text("lbl_error"));
+        page = await browser.Choose(page, "cb_vendor");
+        Assert.Equal("Apex Traders,Bharat Stores", page.Value("txt_vendorname"));
+        page = await browser.PostBack(page, button: "btn_go");
+        Assert.Equal("Please Select Order Code", page.Text("lbl_error"));
+        page = await browser.Tick(page, "cbl_oc", "Stationery");
+        page = await browser.PostBack(page, button: "btn_go");
+        Assert.Equal("Please Select Item Name", page.Text("lbl_error"));
+        page = await browser.Tick(page, "cbl_item", "Pen");
+        page = await browser.PostBack(page, button: "btn_go");
+        Assert.Equal("Please Select From Date", page.Text("lbl_error"));
+        page = await browser.PostBack(page, button: "btn_go", changes: ("txt_fromdate", "01/11/2026"));
+        Assert.Equal("Please Select To Date", page.Text("lbl_error"));
+        page = await browser.PostBack(page, button: "btn_go", changes: ("txt_todate", "30/11/2026"));
+        Assert.Equal("Give Correct Details", page.Text("lbl_error"));
     }
 }

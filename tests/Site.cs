@@ -17,7 +17,7 @@ namespace InventoryTests;
 /// Starts the site (host/start.sh: mono-fastcgi-server4 behind nginx) on free ports of
 /// 127.0.0.1, on a copy of src/ with a fresh database made from its schema.
 /// </summary>
-public sealed class Site : IDisposable
+public class Site : IDisposable
 {
     readonly Process host;
     readonly string root = Path.Combine(Path.GetTempPath(), "inventory-site-" + Guid.NewGuid().ToString("N"));
@@ -105,11 +105,6 @@ public sealed class Site : IDisposable
     }
 }
 
-[CollectionDefinition("site")]
-public class SiteCollection : ICollectionFixture<Site>
-{
-}
-
 /// <summary>A page as a browser holds it: its HTML and the form fields it would post.</summary>
 public sealed class WebPage
 {
@@ -124,6 +119,9 @@ public sealed class WebPage
         Match m = Regex.Match(Html, "<(\\w+)[^>]*\\bid=\"[^\"]*" + id + "\"[^>]*>(.*?)</\\1>", RegexOptions.Singleline);
         return m.Success ? WebUtility.HtmlDecode(Regex.Replace(m.Groups[2].Value, "<[^>]+>", "")).Trim() : null;
     }
+
+    /// <summary>The value that a browser would post for a field, by server ID.</summary>
+    public string Value(string id) => Fields.GetValueOrDefault(Browser.Name(this, id));
 
     public bool Shows(string id) => Regex.IsMatch(Html, "\\bid=\"[^\"]*_" + id + "\"");
 
@@ -181,6 +179,23 @@ public sealed class Browser(string baseUrl)
     {
         Match m = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
         return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+    }
+
+    /// <summary>Ticks (or unticks) the item of an auto-posting check box list by its text.</summary>
+    public Task<WebPage> Tick(WebPage page, string listId, string text, bool on = true)
+    {
+        Match input = Regex.Match(page.Html, "<input[^>]*name=\"[^\"]*\\$" + listId + "\\$\\d+\"[^>]*/><label[^>]*>" + Regex.Escape(WebUtility.HtmlEncode(text)) + "</label>");
+        Assert.True(input.Success, text + " is not in " + listId);
+        string name = Attribute(input.Value, "name");
+        return PostBack(page, name, "", null, (name, on ? Attribute(input.Value, "value") ?? "on" : null));
+    }
+
+    /// <summary>Clicks an auto-posting radio button or check box by its server ID.</summary>
+    public Task<WebPage> Choose(WebPage page, string id, bool on = true)
+    {
+        Match input = Regex.Match(page.Html, "<input[^>]*id=\"[^\"]*_" + id + "\"[^>]*>");
+        string name = Attribute(input.Value, "name");
+        return PostBack(page, id, "", null, (name, on ? Attribute(input.Value, "value") ?? "on" : null));
     }
 
     /// <summary>The full name of a field whose name ends with the given server ID.</summary>

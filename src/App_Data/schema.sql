@@ -5,7 +5,7 @@
 CREATE TABLE co_vendormaster (vendor_code VARCHAR(50) PRIMARY KEY, vendor_name VARCHAR(200));
 CREATE TABLE item_group (item_group_code VARCHAR(50) PRIMARY KEY);
 CREATE TABLE item_master (item_code VARCHAR(50) PRIMARY KEY, item_name VARCHAR(200), item_group_code VARCHAR(50));
-CREATE TABLE IndMasters (Ind_code VARCHAR(50), ActiveStatus VARCHAR(10));
+CREATE TABLE IndMasters (Ind_code VARCHAR(50), Ordercode VARCHAR(50), ActiveStatus VARCHAR(10));
 CREATE TABLE wounpvorder (Ind_Code VARCHAR(50), Ordercode VARCHAR(50), orderName VARCHAR(200), ActiveStatus VARCHAR(10));
 CREATE TABLE UBCL_MatReq (Ind_code VARCHAR(50), Item_Code VARCHAR(50), req_quantity NUMERIC, Postpono VARCHAR(50),
     req_date VARCHAR(10), req_status VARCHAR(10), cancel_status VARCHAR(10), "current_user" VARCHAR(50));

@@ -81,6 +81,25 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (!IsPostBack)
+        {
+            bindlist(cbl_vendor, "select vendor_code, vendor_name from co_vendormaster order by vendor_name", "vendor_name", "vendor_code");
+            bindlist(cbl_oc, "select distinct Ordercode, orderName from wounpvorder order by orderName", "orderName", "Ordercode");
+            bindlist(cbl_item, "select item_code, item_name from item_master order by item_name", "item_name", "item_code");
+            parenttxtvisible(txt_vendorname, lbl_vendor);
+            parenttxtvisible(txtordercode, lblordercode);
+            parenttxtvisible(txt_item, lbl_item);
+            Panel4.Visible = Panel2.Visible = Panel1.Visible = true;
+            cb_vendor.Visible = cbl_vendor.Visible = cb_oc.Visible = cbl_oc.Visible = cb_item.Visible = cbl_item.Visible = true;
+        }
+    }
+
+    private void bindlist(CheckBoxList cblname, string sql, string textfield, string valuefield)
+    {
+        cblname.DataSource = da.select_method_wo_parameter(sql, "Text");
+        cblname.DataTextField = textfield;
+        cblname.DataValueField = valuefield;
+        cblname.DataBind();
     }
 
     protected void Page_Init(object sender, EventArgs e)
@@ -150,9 +169,8 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Sets every list item to the state of the Select All box. Only the vendor list writes item
-    /// names into its textbox here. Unticking Select All resets any of the textboxes to
-    /// "--Select--".
+    /// Sets every list item to the state of the Select All box and writes the item names into the
+    /// textbox. Unticking Select All resets the textbox to "--Select--".
     /// </summary>
     protected void checkboxtrue(CheckBox cbname, TextBox txtname, CheckBoxList cblname)
     {
@@ -163,18 +181,16 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
 
         if (cbname.Checked == true)
         {
-            if (cblname.ID == "cbl_vendor")
+            txtname.Text = "";
+            for (int i = 0; i < cblname.Items.Count; i++)
             {
-                for (int i = 0; i < cbl_vendor.Items.Count; i++)
+                if (txtname.Text == "")
                 {
-                    if (txtname.Text == "")
-                    {
-                        txtname.Text = cbl_vendor.Items[i].Text;
-                    }
-                    else
-                    {
-                        txtname.Text = txtname.Text + ',' + cbl_vendor.Items[i].Text;
-                    }
+                    txtname.Text = cblname.Items[i].Text;
+                }
+                else
+                {
+                    txtname.Text = txtname.Text + ',' + cblname.Items[i].Text;
                 }
             }
         }
@@ -364,12 +380,13 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
 
 
     /// <summary>
-    /// Only Request mode does anything here. The checks run in a fixed order, and only the first
-    /// missing field is reported.
+    /// Request mode lists the requests in FpSpread1; Waiting, Approval and Reject list the items
+    /// in the purchase items pop-up. The checks run in a fixed order, and only the first missing
+    /// field is reported.
     /// </summary>
     protected void btn_go_Click(object sender, EventArgs e)
     {
-        if (rdb_request.Checked == true)
+        if (rdb_request.Checked || rdb_wait.Checked || rdb_approval.Checked || rdb_reject.Checked)
         {
 
             FpSpread1.Visible = true;
@@ -398,6 +415,10 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
             {
                 lbl_error.Visible = true;
                 lbl_error.Text = "Please Select To Date";
+            }
+            else if (!rdb_request.Checked)
+            {
+                purchaseitems();
             }
             else
             {
@@ -610,10 +631,10 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                                         
                                             FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, 2].Text = vendorName;
 
-                                            FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, 3].Text = Ordercode;
+                                            FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, 3].Tag = Ordercode;
 
-                                            // Column 3 ends up showing the order name from the
-                                            // list, which replaces the code written just above.
+                                            // Column 3 shows the order name from the list and
+                                            // keeps the order code in its Tag.
                                             FpSpread1.Sheets[0].Cells[FpSpread1.Sheets[0].RowCount - 1, 3].Text = cbl_oc.Items[j].Text;
 
                                         }
@@ -649,6 +670,69 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
     }
 
 
+
+    /// <summary>
+    /// Lists in Fpspread3 one row per picked vendor × order name × item that has a matching
+    /// request (the Request search's conditions): column 1 item code, 2 and 3 vendor name, 4 order
+    /// name, 5 "_" for no misc item, 6 the indent code. Approval mode shows Approve and Reject.
+    /// </summary>
+    private void purchaseitems()
+    {
+        string sql = "select distinct UBCL_MatReq.Ind_code from IndMasters,item_group,item_master,UBCL_MatReq where item_group.item_group_code=item_master.item_group_code and IndMasters.Ind_code=UBCL_MatReq.Ind_code and item_master.Item_Code=UBCL_MatReq.Item_Code and UBCL_MatReq.Item_Code=@itemcode and IndMasters.Ordercode=@ordercode and UBCL_MatReq.Ind_code=@indcode and req_status=1 and cancel_status is null and UBCL_MatReq.req_date between @fromdate and @todate";
+        Hashtable param = new Hashtable();
+        param["@indcode"] = da.GetFunction("select Ind_Code from wounpvorder");
+        param["@fromdate"] = Convert.ToDateTime(txt_fromdate.Text).ToString("yyyy-MM-dd");
+        param["@todate"] = Convert.ToDateTime(txt_todate.Text).ToString("yyyy-MM-dd");
+        if (!string.IsNullOrEmpty(grouporusercode))
+        {
+            sql += " and current_user=@usercode";
+            param["@usercode"] = Convert.ToString(Session["InventCode"]).Split(';')[0];
+        }
+        Fpspread3.Sheets[0].RowCount = 0;
+        Fpspread3.Sheets[0].ColumnCount = 7;
+        Fpspread3.Sheets[0].RowHeader.Visible = false;
+        string[] headers = { "S.No", "Item Code", "Vendor Name", "Vendor Name", "Order Name", "Misc Item", "Indent Code" };
+        for (int col = 0; col < headers.Length; col++)
+        {
+            Fpspread3.Sheets[0].ColumnHeader.Cells[0, col].Text = headers[col];
+        }
+        foreach (ListItem vendor in cbl_vendor.Items)
+        {
+            foreach (ListItem order in cbl_oc.Items)
+            {
+                foreach (ListItem item in cbl_item.Items)
+                {
+                    if (!vendor.Selected || !order.Selected || !item.Selected)
+                        continue;
+                    param["@itemcode"] = item.Value;
+                    param["@ordercode"] = order.Value;
+                    DataSet dsreq = da.select_method(sql, param, "Text");
+                    foreach (DataRow dr in dsreq.Tables[0].Rows)
+                    {
+                        int row = Fpspread3.Sheets[0].RowCount++;
+                        string[] values = { (row + 1).ToString(), item.Value, vendor.Text, vendor.Text, order.Text, "_", Convert.ToString(dr["Ind_code"]) };
+                        for (int col = 0; col < values.Length; col++)
+                        {
+                            Fpspread3.Sheets[0].Cells[row, col].Text = values[col];
+                        }
+                    }
+                }
+            }
+        }
+        if (Fpspread3.Sheets[0].RowCount > 0)
+        {
+            lbl_error.Visible = false;
+            Fpspread3.Visible = true;
+            pop_purchaseitems.Visible = true;
+            btn_approval.Visible = rdb_approval.Checked;
+            btn_reject.Visible = rdb_approval.Checked;
+        }
+        else
+        {
+            lbl_error.Visible = true;
+            lbl_error.Text = "Give Correct Details";
+        }
+    }
 
     protected void btn_poprint_Click(object sender, EventArgs e)
     {
@@ -722,15 +806,16 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
         string uppotime = DateTime.Now.ToString("h:mm:ss tt");
         for (int row = 0; row < Fpspread3.Sheets[0].RowCount; row++)
         {
-            int activerowindex = Convert.ToInt32(Fpspread3.Sheets[0].RowCount) - 1;
+            int activerowindex = row;
             string item_code = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 1].Text);
             string venorName = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 2].Text);
             string vendorname = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 3].Text);
             string order_code = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 4].Text);
             string misitemcode = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 5].Text);
             // Splits the ViewState order list back on the same "','" separator used to join it. An
-            // empty list yields one empty entry, so the inner loop still runs once.
-            string[] subpo = ViewState["printorder"].ToString().Split(new string[] { "','" }, StringSplitOptions.None);
+            // empty or missing list (Approve without PO Print) yields one empty entry, so the inner
+            // loop still runs once.
+            string[] subpo = Convert.ToString(ViewState["printorder"]).Split(new string[] { "','" }, StringSplitOptions.None);
 
             for (int i = 0; i < subpo.Length; i++)
             {
@@ -795,15 +880,15 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Rejection sets ActiveStatus=0 on wounpvorder for the indent code read from column 1 of the
+    /// Rejection sets ActiveStatus=0 on wounpvorder for the indent code read from column 6 of the
     /// popup grid.
     /// </summary>
     public void updatedecline()
     {
         for (int row = 0; row < Fpspread3.Sheets[0].RowCount; row++)
         {
-            int activerowindex = Convert.ToInt32(Fpspread3.Sheets[0].RowCount) - 1;
-            string orderitemcode = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 1].Text);
+            int activerowindex = row;
+            string orderitemcode = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 6].Text);
             string itemcode = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 2].Text);
             string itemtype = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 3].Text);
 
