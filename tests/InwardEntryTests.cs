@@ -1,10 +1,35 @@
+using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using Xunit;
 
 namespace InventoryTests;
 
-public class InwardEntryTests(Site site) : IClassFixture<Site>
+/// <summary>
+/// A site with purchase orders waiting (10), received (11, with its inward row) and rejected
+/// (12), and a direct inward to a hostel's mess.
+/// </summary>
+public sealed class InwardSite : Site
+{
+    public InwardSite() => Sql("""
+        insert into co_vendormaster values ('V1','Apex Traders'), ('V2','Bharat Stores');
+        insert into item_group values ('G1');
+        insert into item_master values ('I1','Pen','G1'), ('I2','Paper','G1'), ('I3','Ink','G1');
+        insert into StoreMaster values ('S1','Main Store');
+        insert into HostelMaster values ('H1','Boys Hostel');
+        insert into Department values ('D1','Physics','C1');
+        insert into StaffMaster values ('ST1','Ravi Kumar','D1','C1');
+        insert into Collinfo values ('C1','College');
+        insert into InsPO (Doc_Code, VendorCode, OrderCode, DateCreated, CurrentStatus) values
+            ('10','V1','OC1','2026-12-01','0'), ('11','V1','OC2','2026-12-02','1'), ('12','V2','OC3','2026-12-03','2');
+        insert into InsPOItem (ReqFK, ItemCode, Quantity, Rate) values ('10','I1',5,2), ('10','I2',3,4), ('11','I1',7,2), ('12','I3',2,9);
+        insert into InwardEntry (InwardPK, Doc_Code, VendorCode, ItemCode, Quantity, Rate, TotalCost, BillNo, BillDate, InwardDate, StaffCode, DestType, DestCode, IssuedQty) values
+            (1,'11','V1','I1',7,2,14,'B11','2026-12-05','2026-12-05','ST1','Store','S1',0),
+            (2,null,'V2','I2',4,5,20,'B20','2026-12-06','2026-12-06','ST1','Mess','H1',0);
+        """);
+}
+
+public class InwardEntryTests(InwardSite site) : IClassFixture<InwardSite>
 {
     const string Url = "/InventoryMod/inv_inward.aspx";
 
@@ -20,5 +45,71 @@ public class InwardEntryTests(Site site) : IClassFixture<Site>
         WebPage after = await browser.PostBack(page, button: "btn_go");
         Assert.Equal(HttpStatusCode.OK, after.Status);
         Assert.Equal("Inward Entry", after.Text("lbl_header"));
+    }
+
+    /// <summary>Picks a vendor, an order and an item in a status mode, with December's dates.</summary>
+    static async Task<WebPage> Find(Browser browser, string status, string vendor, string order, string item, string from = "01/12/2026")
+    {
+        WebPage page = await browser.Get(Url);
+        if (status != "rdb_yettorec")
+            page = await browser.Choose(page, status);
+        page = await browser.Tick(page, "cbl_vendor", vendor);
+        page = await browser.Tick(page, "cbl_ords", order);
+        page = await browser.Tick(page, "Cbl_item", item);
+        return await browser.PostBack(page, button: "btn_go", changes: [("txt_fromdate", from), ("txt_todate", "31/12/2026")]);
+    }
+
+    [Fact]
+    public async Task GoListsWaitingReceivedRejectedAndDirectInwards()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_yettorec", "Apex Traders", "OC1", "Pen");
+        Assert.Equal(["1", "[ ]", "10", "2026-12-01", "Apex Traders", "OC1", "Pen", "5"], page.Grid("FpSpread1")[2]);
+        Assert.True(page.Shows("btn_yettoreceived") && !page.Shows("btnissue"));
+        page = await browser.PostBack(page, "FpSpread1", changes: ("FpSpread1$0,1", "on"));
+        Assert.Equal("[x]", page.Grid("FpSpread1")[2][1]);
+
+        page = await Find(browser, "rdb_received", "Apex Traders", "OC2", "Pen");
+        Assert.Equal(["1", "[ ]", "11", "2026-12-05", "Apex Traders", "OC2", "Pen", "7", "B11", "Store"], page.Grid("FpSpread1")[2]);
+        Assert.True(page.Shows("btnissue") && !page.Shows("btn_yettoreceived"));
+
+        page = await Find(browser, "rdb_reject", "Bharat Stores", "OC3", "Ink");
+        Assert.Equal("12", page.Grid("FpSpread1")[2][2]);
+
+        page = await browser.Get(Url);
+        page = await browser.Choose(page, "cb_direct");
+        Assert.False(page.Shows("txt_vendor") || page.Shows("rdb_received"));
+        page = await browser.Choose(page, "rdb_dirmess");
+        page = await browser.Tick(page, "cbl_dirmessbase", "Boys Hostel");
+        page = await browser.PostBack(page, button: "btn_go", changes: [("txt_fromdate", "01/12/2026"), ("txt_todate", "31/12/2026")]);
+        Assert.Equal(["1", "[ ]", "2026-12-06", "Bharat Stores", "Paper", "4", "5", "20", "B20"], page.Grid("FpSpread1")[2]);
+        Assert.True(page.Shows("btnissue"));
+    }
+
+    [Fact]
+    public async Task FiltersCascadeAndGoReportsWhatIsMissingOrNotFound()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await browser.Get(Url);
+        page = await browser.PostBack(page, button: "btn_go");
+        Assert.Equal("Please Select Vendor", page.Text("lbl_error"));
+        page = await browser.Tick(page, "cbl_vendor", "Apex Traders");
+        Assert.Contains("OC2", page.Html);
+        Assert.DoesNotContain("OC3", page.Html);
+        page = await browser.PostBack(page, button: "btn_go");
+        Assert.Equal("Please Select Order", page.Text("lbl_error"));
+        page = await browser.Tick(page, "cbl_ords", "OC2");
+        Assert.Contains(">Pen</label>", page.Html);
+        Assert.DoesNotContain(">Paper</label>", page.Html);
+        page = await browser.PostBack(page, button: "btn_go");
+        Assert.Equal("Please Select Item", page.Text("lbl_error"));
+        page = await browser.Tick(page, "Cbl_item", "Pen");
+        page = await browser.PostBack(page, button: "btn_go", changes: ("txt_fromdate", "1/2026"));
+        Assert.Equal("Please Select From Date", page.Text("lbl_error"));
+        page = await browser.PostBack(page, button: "btn_go", changes: ("txt_fromdate", "01/12/2026"));
+        Assert.Equal("No Records Found", page.Text("lbl_error")); // PO 11 is received, not waiting
+
+        page = await Find(browser, "rdb_yettorec", "Apex Traders", "OC1", "Pen", from: "02/12/2026");
+        Assert.Equal("No Records Found", page.Text("lbl_error")); // PO 10 dates from the 1st
     }
 }

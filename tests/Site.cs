@@ -133,6 +133,8 @@ public sealed class WebPage
             .Select(row => Regex.Matches(row.Groups[1].Value, "<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.Singleline)
                 .Select(cell =>
                 {
+                    if (cell.Groups[1].Value.Contains("type=\"checkbox\""))
+                        return cell.Groups[1].Value.Contains("checked=\"checked\"") ? "[x]" : "[ ]";
                     Match input = Regex.Match(cell.Groups[1].Value, "<input[^>]*value=\"([^\"]*)\"");
                     return WebUtility.HtmlDecode(input.Success ? input.Groups[1].Value : Regex.Replace(cell.Groups[1].Value, "<[^>]+>", "")).Trim();
                 }).ToArray())

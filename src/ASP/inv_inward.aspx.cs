@@ -521,11 +521,9 @@ namespace ASP {
             // The displayed wording "Yet to Received" is the button text as it stands. Code that
             // compares against this text must match it exactly.
             @__ctrl.Text = "Yet to Received";
-            // Six radio buttons share the group name "grdo": the three receipt-status buttons and
-            // the three direct-inward target buttons. The browser treats them as one group, so
-            // checking Store, Mess or Department clears any status choice, and the reverse.
-            // Renaming the group on only some buttons would let a status and a target be checked
-            // together.
+            // The three receipt-status buttons share the group name "grdo"; the three
+            // direct-inward target buttons have their own group, "grdo1", so a status and a
+            // target can be checked together.
             @__ctrl.GroupName = "grdo";
             // The status buttons start hidden. A control with Visible false is not rendered at
             // all, so it posts no value and raises no CheckedChanged until server code makes it
@@ -593,11 +591,10 @@ namespace ASP {
             // Store, Mess and Department post back as soon as their checked state changes. Each
             // one has its own handler, and unchecking a button also raises its CheckedChanged
             // event on the next postback.
-            @__ctrl.GroupName = "grdo";
+            @__ctrl.GroupName = "grdo1";
             @__ctrl.Visible = true;
             @__ctrl.AutoPostBack = true;
-            // Store is the only button in the "grdo" group that starts checked. Because the group
-            // is shared, all three status buttons start unchecked.
+            // Store is the only button in the "grdo1" group that starts checked.
             @__ctrl.Checked = true;
             @__ctrl.CheckedChanged += new global::System.EventHandler(this.rdb_dirstore_Click);
             return @__ctrl;
@@ -612,7 +609,7 @@ namespace ASP {
             @__ctrl.ID = "rdb_dirmess";
             @__ctrl.Text = "Mess";
             @__ctrl.Visible = true;
-            @__ctrl.GroupName = "grdo";
+            @__ctrl.GroupName = "grdo1";
             @__ctrl.AutoPostBack = true;
             @__ctrl.CheckedChanged += new global::System.EventHandler(this.rdb_dirmess_Check);
             return @__ctrl;
@@ -626,7 +623,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
             @__ctrl.ID = "rdb_dirdept";
             @__ctrl.Text = "Department";
-            @__ctrl.GroupName = "grdo";
+            @__ctrl.GroupName = "grdo1";
             @__ctrl.Visible = true;
             @__ctrl.AutoPostBack = true;
             @__ctrl.CheckedChanged += new global::System.EventHandler(this.rdb_dirdept_Click);

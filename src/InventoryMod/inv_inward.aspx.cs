@@ -1,4 +1,8 @@
 using System;
+using System.Collections;
+using System.Data;
+using System.Globalization;
+using InsproDataAccess;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -280,12 +284,174 @@ public partial class inv_inward
     protected System.Web.UI.WebControls.Button btnpop1exit;
     protected System.Web.UI.HtmlControls.HtmlGenericControl popupqty;
 
+    InsproDirectAccess da = new InsproDirectAccess();
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            bindlist(cbl_vendor, "select vendor_code, vendor_name from co_vendormaster order by vendor_name", null);
+            bindlist(cbl_dirstorebase, "select StoreCode, StoreName from StoreMaster order by StoreName", null);
+            bindlist(cbl_dirmessbase, "select HostelCode, HostelName from HostelMaster order by HostelName", null);
+            bindlist(cbl_dirdepbase, "select Dept_Code, Dept_Name from Department order by Dept_Name", null);
+            txt_fromdate.Text = txt_todate.Text = DateTime.Today.ToString("dd/MM/yyyy");
+            lbl_fromdate.Visible = txt_fromdate.Visible = lbl_todate.Visible = txt_todate.Visible = true;
+            rdb_yettorec.Visible = rdb_received.Visible = rdb_reject.Visible = true;
+            rdb_yettorec.Checked = true;
+            MultiView1.ActiveViewIndex = 3;
+        }
+    }
+
+    /// <summary>Fills a list from SQL whose first column is the value and second the text.</summary>
+    protected void bindlist(ListControl list, string sql, Hashtable param)
+    {
+        DataSet ds = da.select_method(sql, param, "Text");
+        list.Items.Clear();
+        foreach (DataRow dr in ds.Tables[0].Rows)
+        {
+            list.Items.Add(new ListItem(Convert.ToString(dr[1]), Convert.ToString(dr[0])));
+        }
+    }
+
+    /// <summary>
+    /// Sets every item to the state of the Select All box and writes the picked names into the
+    /// text box, or "--Select--" when none is picked.
+    /// </summary>
+    protected void checkboxtrue(CheckBox cbname, TextBox txtname, CheckBoxList cblname)
+    {
+        foreach (ListItem item in cblname.Items)
+        {
+            item.Selected = cbname.Checked;
+        }
+        checkboxlistchange(cblname, cbname, txtname);
+    }
+
+    /// <summary>Writes the picked names into the text box; Select All is ticked when all are.</summary>
+    protected void checkboxlistchange(CheckBoxList cblname, CheckBox cbname, TextBox txtname)
+    {
+        string names = "";
+        int count = 0;
+        foreach (ListItem item in cblname.Items)
+        {
+            if (item.Selected)
+            {
+                names = count++ == 0 ? item.Text : names + "," + item.Text;
+            }
+        }
+        txtname.Text = count == 0 ? "--Select--" : names;
+        cbname.Checked = count > 0 && count == cblname.Items.Count;
+    }
+
+    /// <summary>The picked values as parameters @name0, @name1, ... for an IN list.</summary>
+    protected string inlist(CheckBoxList cblname, string name, Hashtable param)
+    {
+        string list = "";
+        foreach (ListItem item in cblname.Items)
+        {
+            if (item.Selected)
+            {
+                string key = "@" + name + param.Count;
+                param[key] = item.Value;
+                list = list == "" ? key : list + "," + key;
+            }
+        }
+        return list;
+    }
+
+    protected bool parsedate(TextBox txtname, out string date)
+    {
+        DateTime value;
+        bool ok = DateTime.TryParseExact(txtname.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out value);
+        date = value.ToString("yyyy-MM-dd");
+        return ok;
+    }
+
+    /// <summary>The purchase orders of the picked vendors fill the orders, and their items the items.</summary>
+    protected void bindorders()
+    {
+        Hashtable param = new Hashtable();
+        string vendors = inlist(cbl_vendor, "v", param);
+        bindlist(cbl_ords, vendors == "" ? "select OrderCode, OrderCode from InsPO where 1=0" : "select distinct OrderCode, OrderCode from InsPO where VendorCode in (" + vendors + ") order by OrderCode", param);
+        checkboxlistchange(cbl_ords, cb_ords, txt_ords);
+        binditems();
+    }
+
+    protected void binditems()
+    {
+        Hashtable param = new Hashtable();
+        string vendors = inlist(cbl_vendor, "v", param);
+        string orders = inlist(cbl_ords, "o", param);
+        bindlist(Cbl_item, vendors == "" || orders == "" ? "select item_code, item_name from item_master where 1=0" : "select distinct InsPOItem.ItemCode, item_master.item_name from InsPO join InsPOItem on InsPOItem.ReqFK=InsPO.Doc_Code join item_master on item_master.item_code=InsPOItem.ItemCode where InsPO.VendorCode in (" + vendors + ") and InsPO.OrderCode in (" + orders + ") order by item_master.item_name", param);
+        checkboxlistchange(Cbl_item, cb_item, txt_item);
+    }
+
+    /// <summary>The kind of destination picked by the Store, Mess and Department radios.</summary>
+    protected string destkind()
+    {
+        return rdb_dirmess.Checked ? "Mess" : rdb_dirdept.Checked ? "Department" : "Store";
+    }
+
+    /// <summary>Shows the filters of the mode: order filters and status, or the kind's list.</summary>
+    protected void showmode()
+    {
+        bool direct = cb_direct.Checked;
+        lbl_vendor.Visible = upp3.Visible = lbl_ords.Visible = UpdatePanel3.Visible = lbl_itm.Visible = upp1.Visible = !direct;
+        rdb_yettorec.Visible = rdb_received.Visible = rdb_reject.Visible = !direct;
+        MultiView1.ActiveViewIndex = !direct ? 3 : rdb_dirmess.Checked ? 1 : rdb_dirdept.Checked ? 2 : 0;
+        cleargrid();
+    }
+
+    protected void cleargrid()
+    {
+        FpSpread1.Sheets[0].RowCount = 0;
+        FpSpread1.Visible = false;
+        rptprint.Visible = false;
+        lbl_error.Visible = false;
+    }
+
+    /// <summary>
+    /// Lists rows in FpSpread1 under S.No and a Select check box (row 0 selects all); the Tag of
+    /// each S.No cell holds the row's key.
+    /// </summary>
+    protected void loadgrid(DataTable dt, string key, string[] headers, string[] columns)
+    {
+        FarPoint.Web.Spread.SheetView sheet = FpSpread1.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = columns.Length + 2;
+        sheet.RowHeader.Visible = false;
+        sheet.AutoPostBack = true;
+        sheet.ColumnHeader.Cells[0, 0].Text = "S.No";
+        sheet.ColumnHeader.Cells[0, 1].Text = "Select";
+        for (int col = 0; col < sheet.ColumnCount; col++)
+        {
+            sheet.Columns[col].Locked = col != 1;
+            if (col > 1)
+                sheet.ColumnHeader.Cells[0, col].Text = headers[col - 2];
+        }
+        sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
+        sheet.RowCount = dt.Rows.Count + 1;
+        sheet.Cells[0, 1].CellType = new FarPoint.Web.Spread.CheckBoxCellType { AutoPostBack = true };
+        for (int row = 0; row < dt.Rows.Count; row++)
+        {
+            sheet.Cells[row + 1, 0].Text = (row + 1).ToString();
+            sheet.Cells[row + 1, 0].Tag = Convert.ToString(dt.Rows[row][key]);
+            for (int col = 0; col < columns.Length; col++)
+            {
+                sheet.Cells[row + 1, col + 2].Text = Convert.ToString(dt.Rows[row][columns[col]]);
+            }
+        }
+        FpSpread1.Visible = true;
+    }
+
     protected void Cbl_item_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(Cbl_item, cb_item, txt_item);
     }
 
     protected void Cbl_vendor_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_vendor, cb_vendor, txt_vendor);
+        bindorders();
     }
 
     protected void Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
@@ -298,6 +464,14 @@ public partial class inv_inward
 
     protected void FpSpread1_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
+        // Row 0 holds the select-all box: ticking or clearing it sets every row.
+        if (Convert.ToString(e.CommandArgument) == "0")
+        {
+            for (int row = 1; row < FpSpread1.Sheets[0].RowCount; row++)
+            {
+                FpSpread1.Sheets[0].Cells[row, 1].Value = FpSpread1.Sheets[0].Cells[0, 1].Value;
+            }
+        }
     }
 
     protected void FpSpread2_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
@@ -362,6 +536,70 @@ public partial class inv_inward
 
     protected void btn_go_Click(object sender, EventArgs e)
     {
+        Hashtable param = new Hashtable();
+        string from = "", to = "", sql;
+        string vendors = inlist(cbl_vendor, "v", param), orders = inlist(cbl_ords, "o", param), items = inlist(Cbl_item, "i", param);
+        CheckBoxList dests = rdb_dirmess.Checked ? cbl_dirmessbase : rdb_dirdept.Checked ? cbl_dirdepbase : cbl_dirstorebase;
+        string destcodes = inlist(dests, "d", param);
+        string error = "";
+        if (!cb_direct.Checked && vendors == "")
+            error = "Please Select Vendor";
+        else if (!cb_direct.Checked && orders == "")
+            error = "Please Select Order";
+        else if (!cb_direct.Checked && items == "")
+            error = "Please Select Item";
+        else if (cb_direct.Checked && destcodes == "")
+            error = "Please Select " + destkind();
+        else if (!parsedate(txt_fromdate, out from))
+            error = "Please Select From Date";
+        else if (!parsedate(txt_todate, out to))
+            error = "Please Select To Date";
+        cleargrid();
+        if (error != "")
+        {
+            lbl_error.Text = error;
+            lbl_error.Visible = true;
+            return;
+        }
+        param["@from"] = from;
+        param["@to"] = to;
+        string[] headers, columns;
+        string key;
+        string filters = " and InsPO.VendorCode in (" + vendors + ") and InsPO.OrderCode in (" + orders + ")";
+        if (cb_direct.Checked)
+        {
+            param["@kind"] = destkind();
+            sql = "select InwardEntry.InwardPK, InwardEntry.InwardDate, co_vendormaster.vendor_name, item_master.item_name, InwardEntry.Quantity, InwardEntry.Rate, InwardEntry.TotalCost, InwardEntry.BillNo from InwardEntry left join co_vendormaster on co_vendormaster.vendor_code=InwardEntry.VendorCode left join item_master on item_master.item_code=InwardEntry.ItemCode where InwardEntry.Doc_Code is null and InwardEntry.DestType=@kind and InwardEntry.DestCode in (" + destcodes + ") and InwardEntry.InwardDate between @from and @to order by InwardEntry.InwardPK";
+            key = "InwardPK";
+            headers = new[] { "Inward Date", "Vendor", "Item", "Quantity", "Rate", "Total Cost", "Bill No" };
+            columns = new[] { "InwardDate", "vendor_name", "item_name", "Quantity", "Rate", "TotalCost", "BillNo" };
+        }
+        else if (rdb_received.Checked)
+        {
+            sql = "select InwardEntry.InwardPK, InsPO.Doc_Code, InwardEntry.InwardDate, co_vendormaster.vendor_name, InsPO.OrderCode, item_master.item_name, InwardEntry.Quantity, InwardEntry.BillNo, InwardEntry.DestType from InsPO join InwardEntry on InwardEntry.Doc_Code=InsPO.Doc_Code join co_vendormaster on co_vendormaster.vendor_code=InsPO.VendorCode left join item_master on item_master.item_code=InwardEntry.ItemCode where InsPO.CurrentStatus='1'" + filters + " and InwardEntry.ItemCode in (" + items + ") and InwardEntry.InwardDate between @from and @to order by InsPO.Doc_Code, InwardEntry.InwardPK";
+            key = "InwardPK";
+            headers = new[] { "PO No", "Inward Date", "Vendor", "Order", "Item", "Received Qty", "Bill No", "Destination" };
+            columns = new[] { "Doc_Code", "InwardDate", "vendor_name", "OrderCode", "item_name", "Quantity", "BillNo", "DestType" };
+        }
+        else
+        {
+            param["@status"] = rdb_reject.Checked ? "2" : "0";
+            sql = "select InsPO.Doc_Code, InsPO.DateCreated, co_vendormaster.vendor_name, InsPO.OrderCode, item_master.item_name, InsPOItem.Quantity from InsPO join InsPOItem on InsPOItem.ReqFK=InsPO.Doc_Code join co_vendormaster on co_vendormaster.vendor_code=InsPO.VendorCode left join item_master on item_master.item_code=InsPOItem.ItemCode where InsPO.CurrentStatus=@status" + filters + " and InsPOItem.ItemCode in (" + items + ") and InsPO.DateCreated between @from and @to order by InsPO.Doc_Code";
+            key = "Doc_Code";
+            headers = new[] { "PO No", "PO Date", "Vendor", "Order", "Item", "Quantity" };
+            columns = new[] { "Doc_Code", "DateCreated", "vendor_name", "OrderCode", "item_name", "Quantity" };
+        }
+        DataSet ds = da.select_method(sql, param, "Text");
+        if (ds.Tables[0].Rows.Count == 0)
+        {
+            lbl_error.Text = "No Records Found";
+            lbl_error.Visible = true;
+            return;
+        }
+        loadgrid(ds.Tables[0], key, headers, columns);
+        rptprint.Visible = true;
+        btn_yettoreceived.Visible = !cb_direct.Checked && rdb_yettorec.Checked;
+        btnissue.Visible = cb_direct.Checked || rdb_received.Checked;
     }
 
     protected void btn_newadd3_Click(object sender, EventArgs e)
@@ -418,18 +656,22 @@ public partial class inv_inward
 
     protected void cb_dirdepbase_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_dirdepbase, txt_dirdepartbase, cbl_dirdepbase);
     }
 
     protected void cb_direct_CheckedChange(object sender, EventArgs e)
     {
+        showmode();
     }
 
     protected void cb_dirmessbase_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_dirmessbase, txt_dirmessbase, cbl_dirmessbase);
     }
 
     protected void cb_dirstore_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_dirstorebase, txt_dirstorebase, cbl_dirstorebase);
     }
 
     protected void cb_hostel1_CheckedChange(object sender, EventArgs e)
@@ -438,6 +680,7 @@ public partial class inv_inward
 
     protected void cb_item_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_item, txt_item, Cbl_item);
     }
 
     protected void cb_items1_CheckedChange(object sender, EventArgs e)
@@ -450,10 +693,14 @@ public partial class inv_inward
 
     protected void cb_ords_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_ords, txt_ords, cbl_ords);
+        binditems();
     }
 
     protected void cb_vendor_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_vendor, txt_vendor, cbl_vendor);
+        bindorders();
     }
 
     protected void cbl_dir_SelectedIndexChange(object sender, EventArgs e)
@@ -462,14 +709,17 @@ public partial class inv_inward
 
     protected void cbl_dirdepbase_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_dirdepbase, cb_dirdepbase, txt_dirdepartbase);
     }
 
     protected void cbl_dirmessbase_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_dirmessbase, cb_dirmessbase, txt_dirmessbase);
     }
 
     protected void cbl_dirstore_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_dirstorebase, cb_dirstorebase, txt_dirstorebase);
     }
 
     protected void cbl_hostel1_SelectIndexChange(object sender, EventArgs e)
@@ -486,6 +736,8 @@ public partial class inv_inward
 
     protected void cbl_ords_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_ords, cb_ords, txt_ords);
+        binditems();
     }
 
     protected void checkstaffname(object sender, EventArgs e)
@@ -530,25 +782,31 @@ public partial class inv_inward
 
     protected void rdb_dirdept_Click(object sender, EventArgs e)
     {
+        showmode();
     }
 
     protected void rdb_dirmess_Check(object sender, EventArgs e)
     {
+        showmode();
     }
 
     protected void rdb_dirstore_Click(object sender, EventArgs e)
     {
+        showmode();
     }
 
     protected void receiced_check(object sender, EventArgs e)
     {
+        cleargrid();
     }
 
     protected void reject(object sender, EventArgs e)
     {
+        cleargrid();
     }
 
     protected void yettoreceived(object sender, EventArgs e)
     {
+        cleargrid();
     }
 }

@@ -126,6 +126,8 @@ namespace FarPoint.Web.Spread
                     writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
                 if (locked)
                     writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+                else if (((CheckBoxCellType)type).AutoPostBack && Page != null)
+                    writer.AddAttribute(HtmlTextWriterAttribute.Onclick, Page.ClientScript.GetPostBackEventReference(this, ""));
                 writer.RenderBeginTag(HtmlTextWriterTag.Input);
                 writer.RenderEndTag();
             }
@@ -149,7 +151,7 @@ namespace FarPoint.Web.Spread
             SheetView sheet = ActiveSheetView;
             if (sheet == null || postCollection[UniqueID] == null)
                 return false;
-            bool changed = false;
+            changedRows.Clear();
             for (int row = 0; row < sheet.RowCount; row++)
             {
                 for (int column = 0; column < sheet.ColumnCount; column++)
@@ -164,22 +166,32 @@ namespace FarPoint.Web.Spread
                         {
                             sheet.Cells[row, column].Value = on;
                             sheet.Cells[row, column].Text = on.ToString();
-                            changed = true;
+                            Changed(row);
                         }
                     }
                     else if (posted != null && posted != (sheet.Cells.Find(row, column)?.Text ?? ""))
                     {
                         sheet.Cells[row, column].Text = posted;
-                        changed = true;
+                        Changed(row);
                     }
                 }
             }
-            return changed;
+            return changedRows.Count > 0;
         }
 
+        readonly List<int> changedRows = new List<int>();
+
+        void Changed(int row)
+        {
+            if (!changedRows.Contains(row))
+                changedRows.Add(row);
+        }
+
+        /// <summary>Raises UpdateCommand once for each edited row, the row's index its argument.</summary>
         public void RaisePostDataChangedEvent()
         {
-            UpdateCommand?.Invoke(this, new SpreadCommandEventArgs("Update", null));
+            foreach (int row in changedRows)
+                UpdateCommand?.Invoke(this, new SpreadCommandEventArgs("Update", row.ToString()));
         }
 
         public void RaisePostBackEvent(string eventArgument)
