@@ -7,12 +7,13 @@ namespace InventoryTests;
 
 /// <summary>
 /// A site with purchase orders waiting (10), received (11, with its inward row) and rejected
-/// (12), and a direct inward to a hostel's mess.
+/// (12), a direct inward to a hostel's mess, and waiting POs of Chennai Supplies to receive
+/// (20), reject (21) and check (22).
 /// </summary>
 public sealed class InwardSite : Site
 {
     public InwardSite() => Sql("""
-        insert into co_vendormaster values ('V1','Apex Traders'), ('V2','Bharat Stores');
+        insert into co_vendormaster values ('V1','Apex Traders'), ('V2','Bharat Stores'), ('V3','Chennai Supplies');
         insert into item_group values ('G1');
         insert into item_master values ('I1','Pen','G1'), ('I2','Paper','G1'), ('I3','Ink','G1');
         insert into StoreMaster values ('S1','Main Store');
@@ -21,8 +22,10 @@ public sealed class InwardSite : Site
         insert into StaffMaster values ('ST1','Ravi Kumar','D1','C1');
         insert into Collinfo values ('C1','College');
         insert into InsPO (Doc_Code, VendorCode, OrderCode, DateCreated, CurrentStatus) values
-            ('10','V1','OC1','2026-12-01','0'), ('11','V1','OC2','2026-12-02','1'), ('12','V2','OC3','2026-12-03','2');
-        insert into InsPOItem (ReqFK, ItemCode, Quantity, Rate) values ('10','I1',5,2), ('10','I2',3,4), ('11','I1',7,2), ('12','I3',2,9);
+            ('10','V1','OC1','2026-12-01','0'), ('11','V1','OC2','2026-12-02','1'), ('12','V2','OC3','2026-12-03','2'),
+            ('20','V3','OC5','2026-12-04','0'), ('21','V3','OC6','2026-12-04','0'), ('22','V3','OC7','2026-12-04','0');
+        insert into InsPOItem (ReqFK, ItemCode, Quantity, Rate) values ('10','I1',5,2), ('10','I2',3,4), ('11','I1',7,2), ('12','I3',2,9),
+            ('20','I1',6,3), ('20','I2',2,4), ('21','I3',1,9), ('22','I2',4,4);
         insert into InwardEntry (InwardPK, Doc_Code, VendorCode, ItemCode, Quantity, Rate, TotalCost, BillNo, BillDate, InwardDate, StaffCode, DestType, DestCode, IssuedQty) values
             (1,'11','V1','I1',7,2,14,'B11','2026-12-05','2026-12-05','ST1','Store','S1',0),
             (2,null,'V2','I2',4,5,20,'B20','2026-12-06','2026-12-06','ST1','Mess','H1',0);
@@ -111,5 +114,66 @@ public class InwardEntryTests(InwardSite site) : IClassFixture<InwardSite>
 
         page = await Find(browser, "rdb_yettorec", "Apex Traders", "OC1", "Pen", from: "02/12/2026");
         Assert.Equal("No Records Found", page.Text("lbl_error")); // PO 10 dates from the 1st
+    }
+
+    [Fact]
+    public async Task ReceivingAPoItemWritesTheInwardAndMarksThePoReceived()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await browser.Get(Url);
+        page = await browser.PostBack(page, button: "btn_add");
+        Assert.True(page.Shows("popwindow") && page.Shows("ddl_storename"));
+        page = await browser.PostBack(page, "ddl_vendor1", changes: ("ddl_vendor1", "V3"));
+        page = await browser.Tick(page, "cbl_orders", "OC5");
+        page = await browser.Choose(page, "cb_items1");
+        page = await browser.PostBack(page, button: "btn_go1", changes: [("txt_fromdate1", "01/12/2026"), ("txt_todate1", "31/12/2026")]);
+        Assert.Equal(["2", "[ ]", "20", "Pen", "6", "6"], page.Grid("FpSpread2")[3]);
+        page = await browser.PostBack(page, button: "btn_receive", changes: [("FpSpread2$2,1", "on"), ("FpSpread2$2,5", "5"),
+            ("ddl_storename", "S1"), ("txt_dbillno", "B900"), ("txt_BilldDate", "10/12/2026"), ("txt_staff", "Ravi Kumar")]);
+        Assert.False(page.Shows("popwindow"));
+        Assert.Equal(["20|V3|I1|5|3|15|B900|2026-12-10|ST1|Store|S1|0"], site.Sql("select Doc_Code, VendorCode, ItemCode, Quantity, Rate, TotalCost, BillNo, BillDate, StaffCode, DestType, DestCode, IssuedQty from InwardEntry where Doc_Code='20'"));
+        Assert.Equal(["5|" + System.DateTime.Today.ToString("yyyy-MM-dd")], site.Sql("select Billqty, Receiveddate from InsPOItem where ReqFK='20' and ItemCode='I1'"));
+        Assert.Equal(["1"], site.Sql("select CurrentStatus from InsPO where Doc_Code='20'"));
+        page = await Find(browser, "rdb_received", "Chennai Supplies", "OC5", "Pen");
+        Assert.Equal(["20", System.DateTime.Today.ToString("yyyy-MM-dd")], page.Grid("FpSpread1")[2][2..4]);
+    }
+
+    [Fact]
+    public async Task RejectAndWaitingSetThePoStatusFromARowClick()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_yettorec", "Chennai Supplies", "OC6", "Ink");
+        page = await browser.PostBack(page, "FpSpread1", "Click,1,2");
+        Assert.Equal("21", page.Grid("FpSpread2")[2][2]);
+        Assert.False(page.Shows("btn_wait1"));
+        page = await browser.PostBack(page, button: "btn_reject1", changes: ("FpSpread2$1,1", "on"));
+        Assert.Equal(["2"], site.Sql("select CurrentStatus from InsPO where Doc_Code='21'"));
+        page = await Find(browser, "rdb_reject", "Chennai Supplies", "OC6", "Ink");
+        page = await browser.PostBack(page, "FpSpread1", "Click,1,3");
+        Assert.True(page.Shows("btn_wait1"));
+        page = await browser.PostBack(page, button: "btn_wait1", changes: ("FpSpread2$1,1", "on"));
+        Assert.Equal(["0"], site.Sql("select CurrentStatus from InsPO where Doc_Code='21'"));
+        page = await browser.PostBack(page, "FpSpread1", "Click,1,3");
+        page = await browser.PostBack(page, button: "btn_exit1");
+        Assert.False(page.Shows("popwindow"));
+    }
+
+    [Fact]
+    public async Task ReceiveChecksDestinationBillStaffSelectionAndQuantity()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_yettorec", "Chennai Supplies", "OC7", "Paper");
+        page = await browser.PostBack(page, button: "btn_yettoreceived", changes: ("FpSpread1$1,1", "on"));
+        Assert.Equal("22", page.Grid("FpSpread2")[2][2]);
+        (string, string)[][] changes = [[], [("ddl_storename", "S1")], [("txt_dbillno", "B1"), ("txt_BilldDate", "31/02/2026")],
+            [("txt_BilldDate", "10/12/2026")], [("txt_staff", "Ravi Kumar")], [("FpSpread2$1,1", "on"), ("FpSpread2$1,5", "0")]];
+        string[] errors = ["Please Select Store", "Please Enter Bill No", "Please Enter Valid Bill Date", "Please Select Staff",
+            "Please Select Any Item", "Please Enter Received Quantity"];
+        for (int step = 0; step < errors.Length; step++)
+        {
+            page = await browser.PostBack(page, button: "btn_receive", changes: changes[step]);
+            Assert.Equal(errors[step], page.Text("lbl_error1"));
+        }
+        Assert.Empty(site.Sql("select * from InwardEntry where Doc_Code='22'"));
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using InsproDataAccess;
@@ -411,9 +412,9 @@ public partial class inv_inward
 
     /// <summary>
     /// Lists rows in FpSpread1 under S.No and a Select check box (row 0 selects all); the Tag of
-    /// each S.No cell holds the row's key.
+    /// each S.No cell holds the row's key and that of its Select cell the subkey, if any.
     /// </summary>
-    protected void loadgrid(DataTable dt, string key, string[] headers, string[] columns)
+    protected void loadgrid(DataTable dt, string key, string subkey, string[] headers, string[] columns)
     {
         FarPoint.Web.Spread.SheetView sheet = FpSpread1.Sheets[0];
         sheet.RowCount = 0;
@@ -435,12 +436,159 @@ public partial class inv_inward
         {
             sheet.Cells[row + 1, 0].Text = (row + 1).ToString();
             sheet.Cells[row + 1, 0].Tag = Convert.ToString(dt.Rows[row][key]);
+            if (subkey != null)
+                sheet.Cells[row + 1, 1].Tag = Convert.ToString(dt.Rows[row][subkey]);
             for (int col = 0; col < columns.Length; col++)
             {
                 sheet.Cells[row + 1, col + 2].Text = Convert.ToString(dt.Rows[row][columns[col]]);
             }
         }
         FpSpread1.Visible = true;
+    }
+
+    bool fpspread1click;
+
+    /// <summary>The first cell of the first row of a query, or "" when there is none.</summary>
+    protected string lookup(string sql, Hashtable param)
+    {
+        DataSet ds = da.select_method(sql, param, "Text");
+        return ds.Tables[0].Rows.Count > 0 ? Convert.ToString(ds.Tables[0].Rows[0][0]) : "";
+    }
+
+    /// <summary>The next key: the largest so far plus one (1 for an empty table).</summary>
+    protected int nextkey(string sql)
+    {
+        string max = lookup(sql, null);
+        return (max == "" ? 0 : Convert.ToInt32(max)) + 1;
+    }
+
+    protected void binddropdown(DropDownList ddl, string sql)
+    {
+        bindlist(ddl, sql, null);
+        ddl.Items.Insert(0, new ListItem("--Select--", ""));
+    }
+
+    /// <summary>The destination drop-down of the kind that the main radios pick.</summary>
+    protected DropDownList destlist()
+    {
+        return rdb_dirmess.Checked ? ddl_Hostelname : rdb_dirdept.Checked ? ddl_deptname : ddl_storename;
+    }
+
+    /// <summary>The data rows (from 1) whose Select box is ticked.</summary>
+    protected List<int> selectedrows(FarPoint.Web.Spread.FpSpread spread)
+    {
+        List<int> rows = new List<int>();
+        for (int row = 1; row < spread.Sheets[0].RowCount; row++)
+        {
+            if (Convert.ToBoolean(spread.Sheets[0].Cells[row, 1].Value ?? false))
+                rows.Add(row);
+        }
+        return rows;
+    }
+
+    /// <summary>
+    /// Opens the Inward Entry pop-up: the destination of the kind the main radios pick, the bill
+    /// fields, and the order filter when orders are to be picked.
+    /// </summary>
+    protected void openpopup(bool orders)
+    {
+        popwindow.Visible = true;
+        div4.Visible = orders;
+        dirdiv.Visible = false;
+        lbl_error1.Visible = false;
+        FpSpread2.Visible = divbtns.Visible = btn_wait1.Visible = false;
+        lbl_storename.Visible = ddl_storename.Visible = rdb_dirstore.Checked;
+        lbl_messname.Visible = ddl_Hostelname.Visible = rdb_dirmess.Checked;
+        lbl_dept.Visible = ddl_deptname.Visible = rdb_dirdept.Checked;
+        binddropdown(ddl_storename, "select StoreCode, StoreName from StoreMaster order by StoreName");
+        binddropdown(ddl_Hostelname, "select HostelCode, HostelName from HostelMaster order by HostelName");
+        binddropdown(ddl_deptname, "select Dept_Code, Dept_Name from Department order by Dept_Name");
+        lbl_billdno.Visible = txt_dbillno.Visible = lbl_billddate.Visible = txt_BilldDate.Visible = true;
+        txt_dbillno.Text = "";
+        txt_BilldDate.Text = DateTime.Today.ToString("dd/MM/yyyy");
+    }
+
+    protected void popuperror(string error)
+    {
+        lbl_error1.Text = error;
+        lbl_error1.Visible = true;
+    }
+
+    /// <summary>
+    /// Lists the PO items that match the condition in FpSpread2, with an editable received
+    /// quantity (the ordered quantity to begin with) and a Select box; row 0 selects all.
+    /// </summary>
+    protected void loaditems(string where, Hashtable param)
+    {
+        DataSet ds = da.select_method("select InsPOItem.ReqFK, InsPOItem.ItemCode, item_master.item_name, InsPOItem.Quantity from InsPO join InsPOItem on InsPOItem.ReqFK=InsPO.Doc_Code left join item_master on item_master.item_code=InsPOItem.ItemCode where " + where + " order by InsPOItem.ReqFK, item_master.item_name", param, "Text");
+        DataTable dt = ds.Tables[0];
+        FarPoint.Web.Spread.SheetView sheet = FpSpread2.Sheets[0];
+        sheet.RowCount = 0;
+        if (dt.Rows.Count == 0)
+        {
+            FpSpread2.Visible = divbtns.Visible = false;
+            popuperror("No Records Found");
+            return;
+        }
+        lbl_error1.Visible = false;
+        string[] headers = { "S.No", "Select", "PO No", "Item", "Ordered Qty", "Received Qty" };
+        sheet.ColumnCount = headers.Length;
+        sheet.RowHeader.Visible = false;
+        for (int col = 0; col < headers.Length; col++)
+        {
+            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
+            sheet.Columns[col].Locked = col != 1 && col != 5;
+        }
+        sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
+        sheet.RowCount = dt.Rows.Count + 1;
+        sheet.Cells[0, 1].CellType = new FarPoint.Web.Spread.CheckBoxCellType { AutoPostBack = true };
+        sheet.Cells[0, 5].Locked = true;
+        for (int row = 0; row < dt.Rows.Count; row++)
+        {
+            DataRow dr = dt.Rows[row];
+            sheet.Cells[row + 1, 0].Text = (row + 1).ToString();
+            sheet.Cells[row + 1, 0].Tag = Convert.ToString(dr["ReqFK"]);
+            sheet.Cells[row + 1, 1].Tag = Convert.ToString(dr["ItemCode"]);
+            sheet.Cells[row + 1, 2].Text = Convert.ToString(dr["ReqFK"]);
+            sheet.Cells[row + 1, 3].Text = Convert.ToString(dr["item_name"]);
+            sheet.Cells[row + 1, 4].Text = sheet.Cells[row + 1, 5].Text = Convert.ToString(dr["Quantity"]);
+        }
+        FpSpread2.Visible = divbtns.Visible = true;
+    }
+
+    /// <summary>Sets the status of the POs of the selected rows, then closes and refreshes.</summary>
+    protected void setpostatus(string status)
+    {
+        List<int> rows = selectedrows(FpSpread2);
+        if (rows.Count == 0)
+        {
+            popuperror("Please Select Any Item");
+            return;
+        }
+        foreach (int row in rows)
+        {
+            Hashtable param = new Hashtable();
+            param["@status"] = status;
+            param["@po"] = FpSpread2.Sheets[0].Cells[row, 0].Tag;
+            da.insert_method("update InsPO set CurrentStatus=@status where Doc_Code=@po", param, "Text");
+        }
+        closepopup();
+    }
+
+    /// <summary>The items of the vendor's waiting POs of the picked orders.</summary>
+    protected void bindorderitems()
+    {
+        Hashtable param = new Hashtable();
+        param["@vendor"] = ddl_vendor1.SelectedValue;
+        string orders = inlist(cbl_orders, "o", param);
+        bindlist(cbl_items1, orders == "" ? "select item_code, item_name from item_master where 1=0" : "select distinct InsPOItem.ItemCode, item_master.item_name from InsPO join InsPOItem on InsPOItem.ReqFK=InsPO.Doc_Code join item_master on item_master.item_code=InsPOItem.ItemCode where InsPO.VendorCode=@vendor and InsPO.CurrentStatus='0' and InsPO.OrderCode in (" + orders + ") order by item_master.item_name", param);
+        checkboxlistchange(cbl_items1, cb_items1, txt_item1);
+    }
+
+    protected void closepopup()
+    {
+        popwindow.Visible = false;
+        btn_go_Click(this, EventArgs.Empty);
     }
 
     protected void Cbl_item_SelectedIndexChange(object sender, EventArgs e)
@@ -460,6 +608,7 @@ public partial class inv_inward
 
     protected void FpSpread1Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
+        fpspread1click = true;
     }
 
     protected void FpSpread1_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
@@ -476,6 +625,13 @@ public partial class inv_inward
 
     protected void FpSpread2_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
+        if (Convert.ToString(e.CommandArgument) == "0")
+        {
+            for (int row = 1; row < FpSpread2.Sheets[0].RowCount; row++)
+            {
+                FpSpread2.Sheets[0].Cells[row, 1].Value = FpSpread2.Sheets[0].Cells[0, 1].Value;
+            }
+        }
     }
 
     protected void FpSpread3_Render(object sender, EventArgs e)
@@ -488,6 +644,16 @@ public partial class inv_inward
 
     protected void Fpspread1_render(object sender, EventArgs e)
     {
+        // A click on a waiting or rejected PO item (not on the Select column or the select-all
+        // row) opens that PO's items for receiving.
+        int row = FpSpread1.Sheets[0].ActiveRow, col = FpSpread1.Sheets[0].ActiveColumn;
+        if (!fpspread1click || row < 1 || col == 1 || cb_direct.Checked || rdb_received.Checked)
+            return;
+        Hashtable param = new Hashtable();
+        param["@po"] = FpSpread1.Sheets[0].Cells[row, 0].Tag;
+        openpopup(false);
+        loaditems("InsPO.Doc_Code=@po", param);
+        btn_wait1.Visible = rdb_reject.Checked;
     }
 
     protected void Fpspread4_render(object sender, EventArgs e)
@@ -504,6 +670,13 @@ public partial class inv_inward
 
     protected void btn_add_Click(object sender, EventArgs e)
     {
+        openpopup(true);
+        binddropdown(ddl_vendor1, "select vendor_code, vendor_name from co_vendormaster order by vendor_name");
+        cbl_orders.Items.Clear();
+        cbl_items1.Items.Clear();
+        checkboxlistchange(cbl_orders, cb_orders, txt_orders);
+        checkboxlistchange(cbl_items1, cb_items1, txt_item1);
+        txt_fromdate1.Text = txt_todate1.Text = DateTime.Today.ToString("dd/MM/yyyy");
     }
 
     protected void btn_dir_Click(object sender, EventArgs e)
@@ -516,6 +689,7 @@ public partial class inv_inward
 
     protected void btn_exit1_Click(object sender, EventArgs e)
     {
+        popwindow.Visible = false;
     }
 
     protected void btn_exit2_Click(object sender, EventArgs e)
@@ -528,6 +702,26 @@ public partial class inv_inward
 
     protected void btn_go1_Click(object sender, EventArgs e)
     {
+        Hashtable param = new Hashtable();
+        string from = "", to = "";
+        param["@vendor"] = ddl_vendor1.SelectedValue;
+        string orders = inlist(cbl_orders, "o", param), items = inlist(cbl_items1, "i", param);
+        if (ddl_vendor1.SelectedValue == "")
+            popuperror("Please Select Vendor");
+        else if (orders == "")
+            popuperror("Please Select Order");
+        else if (items == "")
+            popuperror("Please Select Item");
+        else if (!parsedate(txt_fromdate1, out from))
+            popuperror("Please Select From Date");
+        else if (!parsedate(txt_todate1, out to))
+            popuperror("Please Select To Date");
+        else
+        {
+            param["@from"] = from;
+            param["@to"] = to;
+            loaditems("InsPO.CurrentStatus='0' and InsPO.VendorCode=@vendor and InsPO.OrderCode in (" + orders + ") and InsPOItem.ItemCode in (" + items + ") and InsPO.DateCreated between @from and @to", param);
+        }
     }
 
     protected void btn_go2_Click(object sender, EventArgs e)
@@ -584,7 +778,7 @@ public partial class inv_inward
         else
         {
             param["@status"] = rdb_reject.Checked ? "2" : "0";
-            sql = "select InsPO.Doc_Code, InsPO.DateCreated, co_vendormaster.vendor_name, InsPO.OrderCode, item_master.item_name, InsPOItem.Quantity from InsPO join InsPOItem on InsPOItem.ReqFK=InsPO.Doc_Code join co_vendormaster on co_vendormaster.vendor_code=InsPO.VendorCode left join item_master on item_master.item_code=InsPOItem.ItemCode where InsPO.CurrentStatus=@status" + filters + " and InsPOItem.ItemCode in (" + items + ") and InsPO.DateCreated between @from and @to order by InsPO.Doc_Code";
+            sql = "select InsPO.Doc_Code, InsPOItem.ItemCode, InsPO.DateCreated, co_vendormaster.vendor_name, InsPO.OrderCode, item_master.item_name, InsPOItem.Quantity from InsPO join InsPOItem on InsPOItem.ReqFK=InsPO.Doc_Code join co_vendormaster on co_vendormaster.vendor_code=InsPO.VendorCode left join item_master on item_master.item_code=InsPOItem.ItemCode where InsPO.CurrentStatus=@status" + filters + " and InsPOItem.ItemCode in (" + items + ") and InsPO.DateCreated between @from and @to order by InsPO.Doc_Code";
             key = "Doc_Code";
             headers = new[] { "PO No", "PO Date", "Vendor", "Order", "Item", "Quantity" };
             columns = new[] { "Doc_Code", "DateCreated", "vendor_name", "OrderCode", "item_name", "Quantity" };
@@ -596,7 +790,7 @@ public partial class inv_inward
             lbl_error.Visible = true;
             return;
         }
-        loadgrid(ds.Tables[0], key, headers, columns);
+        loadgrid(ds.Tables[0], key, key == "Doc_Code" ? "ItemCode" : null, headers, columns);
         rptprint.Visible = true;
         btn_yettoreceived.Visible = !cb_direct.Checked && rdb_yettorec.Checked;
         btnissue.Visible = cb_direct.Checked || rdb_received.Checked;
@@ -608,10 +802,62 @@ public partial class inv_inward
 
     protected void btn_receive_Click(object sender, EventArgs e)
     {
+        Hashtable param = new Hashtable();
+        param["@staff"] = txt_staff.Text.Trim();
+        string staffcode = lookup("select staff_code from StaffMaster where staff_name=@staff", param);
+        string billdate;
+        List<int> rows = selectedrows(FpSpread2);
+        decimal qty = 0;
+        bool qtyok = true;
+        foreach (int row in rows)
+        {
+            qtyok &= decimal.TryParse(FpSpread2.Sheets[0].Cells[row, 5].Text, NumberStyles.Number, CultureInfo.InvariantCulture, out qty) && qty > 0;
+        }
+        if (destlist().SelectedValue == "")
+            popuperror("Please Select " + destkind());
+        else if (txt_dbillno.Text.Trim() == "")
+            popuperror("Please Enter Bill No");
+        else if (!parsedate(txt_BilldDate, out billdate))
+            popuperror("Please Enter Valid Bill Date");
+        else if (staffcode == "")
+            popuperror("Please Select Staff");
+        else if (rows.Count == 0)
+            popuperror("Please Select Any Item");
+        else if (!qtyok)
+            popuperror("Please Enter Received Quantity");
+        else
+        {
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            foreach (int row in rows)
+            {
+                param = new Hashtable();
+                param["@po"] = FpSpread2.Sheets[0].Cells[row, 0].Tag;
+                param["@item"] = FpSpread2.Sheets[0].Cells[row, 1].Tag;
+                decimal.TryParse(FpSpread2.Sheets[0].Cells[row, 5].Text, NumberStyles.Number, CultureInfo.InvariantCulture, out qty);
+                decimal rate;
+                decimal.TryParse(lookup("select Rate from InsPOItem where ReqFK=@po and ItemCode=@item", param), NumberStyles.Any, CultureInfo.InvariantCulture, out rate);
+                param["@pk"] = nextkey("select max(InwardPK) from InwardEntry");
+                param["@vendor"] = lookup("select VendorCode from InsPO where Doc_Code=@po", param);
+                param["@qty"] = qty;
+                param["@rate"] = rate;
+                param["@total"] = qty * rate;
+                param["@billno"] = txt_dbillno.Text.Trim();
+                param["@billdate"] = billdate;
+                param["@today"] = today;
+                param["@staff"] = staffcode;
+                param["@kind"] = destkind();
+                param["@dest"] = destlist().SelectedValue;
+                da.insert_method("insert into InwardEntry (InwardPK, Doc_Code, VendorCode, ItemCode, Quantity, Rate, TotalCost, BillNo, BillDate, InwardDate, StaffCode, DestType, DestCode, IssuedQty) values (@pk, @po, @vendor, @item, @qty, @rate, @total, @billno, @billdate, @today, @staff, @kind, @dest, 0)", param, "Text");
+                da.insert_method("update InsPOItem set Billqty=@qty, Receiveddate=@today where ReqFK=@po and ItemCode=@item", param, "Text");
+                da.insert_method("update InsPO set CurrentStatus='1' where Doc_Code=@po", param, "Text");
+            }
+            closepopup();
+        }
     }
 
     protected void btn_reject1_Click(object sender, EventArgs e)
     {
+        setpostatus("2");
     }
 
     protected void btn_save1_Click(object sender, EventArgs e)
@@ -636,10 +882,29 @@ public partial class inv_inward
 
     protected void btn_wait1_Click(object sender, EventArgs e)
     {
+        setpostatus("0");
     }
 
     protected void btn_yettoreceived_Click(object sender, EventArgs e)
     {
+        List<int> rows = selectedrows(FpSpread1);
+        if (rows.Count == 0)
+        {
+            lbl_error.Text = "Please Select Any Item";
+            lbl_error.Visible = true;
+            return;
+        }
+        Hashtable param = new Hashtable();
+        string where = "";
+        foreach (int row in rows)
+        {
+            string n = param.Count.ToString();
+            param["@po" + n] = FpSpread1.Sheets[0].Cells[row, 0].Tag;
+            param["@item" + n] = FpSpread1.Sheets[0].Cells[row, 1].Tag;
+            where += (where == "" ? "" : " or ") + "(InsPO.Doc_Code=@po" + n + " and InsPOItem.ItemCode=@item" + n + ")";
+        }
+        openpopup(false);
+        loaditems(where, param);
     }
 
     protected void btnpop1exit_click(object sender, EventArgs e)
@@ -685,10 +950,13 @@ public partial class inv_inward
 
     protected void cb_items1_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_items1, txt_item1, cbl_items1);
     }
 
     protected void cb_orders_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_orders, txt_orders, cbl_orders);
+        bindorderitems();
     }
 
     protected void cb_ords_CheckedChange(object sender, EventArgs e)
@@ -728,10 +996,13 @@ public partial class inv_inward
 
     protected void cbl_items1_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_items1, cb_items1, txt_item1);
     }
 
     protected void cbl_orders_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_orders, cb_orders, txt_orders);
+        bindorderitems();
     }
 
     protected void cbl_ords_SelectedIndexChange(object sender, EventArgs e)
@@ -754,6 +1025,12 @@ public partial class inv_inward
 
     protected void ddlvendorselect(object sender, EventArgs e)
     {
+        Hashtable param = new Hashtable();
+        param["@vendor"] = ddl_vendor1.SelectedValue;
+        bindlist(cbl_orders, "select distinct OrderCode, OrderCode from InsPO where VendorCode=@vendor and CurrentStatus='0' order by OrderCode", param);
+        lbl_orders.Visible = txt_orders.Visible = true;
+        checkboxlistchange(cbl_orders, cb_orders, txt_orders);
+        bindorderitems();
     }
 
     protected void department_selectedindex_change(object sender, EventArgs e)
@@ -774,6 +1051,7 @@ public partial class inv_inward
 
     protected void imgbtn_closepopclose2_Click(object sender, ImageClickEventArgs e)
     {
+        popwindow.Visible = false;
     }
 
     protected void imgbtn_closepopclose_Click(object sender, ImageClickEventArgs e)
