@@ -176,4 +176,61 @@ public class InwardEntryTests(InwardSite site) : IClassFixture<InwardSite>
         }
         Assert.Empty(site.Sql("select * from InwardEntry where Doc_Code='22'"));
     }
+
+    /// <summary>Direct mode, Add New, a vendor and an item, Go, and a click on the item.</summary>
+    static async Task<WebPage> OpenDirectInward(Browser browser, string item)
+    {
+        WebPage page = await browser.Get(Url);
+        page = await browser.Choose(page, "cb_direct");
+        page = await browser.PostBack(page, button: "btn_add");
+        page = await browser.PostBack(page, "ddl_vendor2", changes: ("ddl_vendor2", "V1"));
+        page = await browser.Tick(page, "cbl_dir", item);
+        page = await browser.PostBack(page, button: "btn_dir");
+        return await browser.PostBack(page, "FpSpread4", "Click,0,1");
+    }
+
+    static readonly (string, string)[] DirectValues = [("txtpop1qnty", "10"), ("txtpop1rateunit", "5"), ("txtpop1dia", "10"), ("txtpop1tax", "5"),
+        ("txtpop1educess", "1"), ("txtpop1higher", "0.5"), ("txtpop1otherchar", "2"), ("txt_sailingprice", "6"), ("txtpop1des", "Blue ink"),
+        ("ddl_brandname", "New"), ("txt_brandname", "Camlin"), ("txt_date", "08/12/2026"), ("txt_upbillno", "B77"), ("txt_upbilldate", "09/12/2026"),
+        ("txt_upstaff", "Ravi Kumar"), ("ddl_storename", "S1")];
+
+    [Fact]
+    public async Task DirectInwardWritesTheItemWithItsTotalAndListsIt()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await OpenDirectInward(browser, "Ink");
+        Assert.True(page.Shows("directinwardpop"));
+        page = await browser.PostBack(page, button: "btn_directpo", changes: DirectValues);
+        Assert.False(page.Shows("directinwardpop"));
+        Assert.Equal(["1", "Ink", "10", "5", "45.50"], page.Grid("FpSpread4")[1]);
+        Assert.Equal(["|V1|10|5|10|6|5|0|1|0.5|2|Blue ink|Camlin|45.5|B77|2026-12-09|2026-12-08|ST1|Store|S1"], site.Sql(
+            "select Doc_Code, VendorCode, Quantity, Rate, Discount, SellingPrice, Tax, ExciseTax, EduCess, HigherEduCess, OtherCharges, Description, BrandName, TotalCost, BillNo, BillDate, InwardDate, StaffCode, DestType, DestCode from InwardEntry where ItemCode='I3'"));
+        page = await browser.Get(Url);
+        page = await browser.Choose(page, "cb_direct");
+        page = await browser.Tick(page, "cbl_dirstorebase", "Main Store");
+        page = await browser.PostBack(page, button: "btn_go", changes: [("txt_fromdate", "01/12/2026"), ("txt_todate", "31/12/2026")]);
+        Assert.Contains(page.Grid("FpSpread1"), row => row.Contains("Ink") && row.Contains("B77"));
+    }
+
+    [Fact]
+    public async Task DirectInwardTakesTheDiscountAsAmountOrPercentAndChecksEachRequiredField()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await OpenDirectInward(browser, "Paper");
+        (string, string)[] values = [.. DirectValues.Where(v => v.Item1 != "ddl_storename"), ("ddl_storename", "")];
+        page = await browser.PostBack(page, button: "btn_directpo", changes: values);
+        Assert.Equal("Please Select Store", page.Text("lbl_error1"));
+        Assert.Equal("45.50", page.Value("txtpop1totalcost")); // (10 x 5 - 10) + 5% + 1 + 0.5 + 2
+        page = await browser.PostBack(page, button: "btn_directpo", changes: ("cbdis", "on"));
+        Assert.Equal("50.75", page.Value("txtpop1totalcost")); // (50 - 10%) + 5% + 1 + 0.5 + 2
+        (string field, string error)[] required = [("txtpop1qnty", "Please Enter Quantity"), ("txtpop1rateunit", "Please Enter Rate"),
+            ("txt_date", "Please Enter Valid Date"), ("txt_upbillno", "Please Enter Bill No"), ("txt_upbilldate", "Please Enter Valid Bill Date"),
+            ("txt_upstaff", "Please Select Staff")];
+        foreach ((string field, string error) in required)
+        {
+            page = await browser.PostBack(page, button: "btn_directpo", changes: [.. values, (field, "")]);
+            Assert.Equal(error, page.Text("lbl_error1"));
+        }
+        Assert.Empty(site.Sql("select * from InwardEntry where ItemCode='I2' and Doc_Code is null and BillNo='B77'"));
+    }
 }

@@ -93,7 +93,45 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.__BuildControlDiv1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
             @__parser.AddParsedSubObject(this.__BuildControlpopupqty());
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+    <script type=""text/javascript"">
+        // The page's fields by server ID (their client IDs end with it).
+        function field(id) { return document.querySelector('[id$=""_' + id + '""]'); }
+        function num(id) { var box = field(id), value = box ? parseFloat(box.value) : NaN; return isNaN(value) ? 0 : value; }
+        // Recomputes the total cost of a direct inward as the server does.
+        function cal() {
+            var cost = num('txtpop1qnty') * num('txtpop1rateunit');
+            var net = cost - (field('cbdis').checked ? cost * num('txtpop1dia') / 100 : num('txtpop1dia'));
+            var total = net + net * (num('txtpop1tax') + num('txtpop1exetax')) / 100 + num('txtpop1educess') + num('txtpop1higher') + num('txtpop1otherchar');
+            field('txtpop1totalcost').value = total.toFixed(2);
+            return true;
+        }
+        // The discount is an amount, or a percent when cbdis is ticked.
+        function change() {
+            field('lblpop1dis').innerHTML = field('cbdis').checked ? 'Discount(%)' : 'Discount(Amt)';
+            return cal();
+        }
+        // Shows the brand name box when a new brand is picked.
+        function change3(list) { field('txt_brandname').style.display = list.value == 'New' ? '' : 'none'; }
+        // A box that gets the focus loses the mark of a failed check.
+        function myFunction(box) { box.style.borderColor = ''; return true; }
+        function myFunction1(box) { return myFunction(box); }
+        // The transfer quantity must be above zero and not over the total quantity.
+        function check(box) {
+            var ok = num('txt_transferqty') > 0 && num('txt_transferqty') <= num('txt_totalQunatity');
+            box.style.borderColor = ok ? '' : 'red';
+            return ok;
+        }
+        function valid() {
+            if (check(field('txt_transferqty')))
+                return true;
+            alert('Transfer quantity must be above zero and not over the total quantity');
+            return false;
+        }
+        // Typing a report name clears the request for one.
+        function display() { var label = field('lblvalidation1'); if (label) label.style.display = 'none'; }
+    </script>
+"));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -591,6 +591,30 @@ public partial class inv_inward
         btn_go_Click(this, EventArgs.Empty);
     }
 
+    bool fpspread4click;
+
+    /// <summary>A number typed in a box; blank counts as 0, anything else that is not a number as -1.</summary>
+    protected decimal amount(TextBox txtname)
+    {
+        decimal value;
+        if (txtname.Text.Trim() == "")
+            return 0;
+        return decimal.TryParse(txtname.Text.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : -1;
+    }
+
+    /// <summary>
+    /// The total cost of a direct inward: quantity times rate, less the discount (an amount, or
+    /// a percent of it when cbdis is ticked), plus tax and excise tax (percents of that), the
+    /// cesses and the other charges. Sets the discount amount.
+    /// </summary>
+    protected decimal totalcost(out decimal discount)
+    {
+        decimal cost = amount(txtpop1qnty) * amount(txtpop1rateunit);
+        discount = cbdis.Checked ? cost * amount(txtpop1dia) / 100 : amount(txtpop1dia);
+        decimal net = cost - discount;
+        return Math.Round(net + net * (amount(txtpop1tax) + amount(txtpop1exetax)) / 100 + amount(txtpop1educess) + amount(txtpop1higher) + amount(txtpop1otherchar), 2);
+    }
+
     protected void Cbl_item_SelectedIndexChange(object sender, EventArgs e)
     {
         checkboxlistchange(Cbl_item, cb_item, txt_item);
@@ -640,6 +664,7 @@ public partial class inv_inward
 
     protected void FpSpread4Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
+        fpspread4click = true;
     }
 
     protected void Fpspread1_render(object sender, EventArgs e)
@@ -658,6 +683,25 @@ public partial class inv_inward
 
     protected void Fpspread4_render(object sender, EventArgs e)
     {
+        // A click on an item opens the direct inward pop-up for it.
+        int row = FpSpread4.Sheets[0].ActiveRow;
+        if (!fpspread4click || row < 0)
+            return;
+        ViewState["directrow"] = row;
+        foreach (TextBox box in new[] { txtpop1qnty, txtpop1rateunit, txtpop1dia, txtpop1dis, txt_sailingprice, txtpop1tax, txtpop1exetax, txtpop1educess, txtpop1higher, txtpop1otherchar, txtpop1des, txt_brandname, txtpop1totalcost, txt_upbillno, txt_upbilldate })
+        {
+            box.Text = "";
+        }
+        cbdis.Checked = false;
+        txt_date.Text = DateTime.Today.ToString("dd/MM/yyyy");
+        Hashtable param = new Hashtable();
+        param["@item"] = FpSpread4.Sheets[0].Cells[row, 0].Tag;
+        bindlist(ddl_brandname, "select distinct BrandName, BrandName from InwardEntry where ItemCode=@item and BrandName is not null and BrandName<>'' order by BrandName", param);
+        ddl_brandname.Items.Insert(0, new ListItem("--Select--", ""));
+        ddl_brandname.Items.Add(new ListItem("New", "New"));
+        lbl_brandname.Visible = ddl_brandname.Visible = txt_brandname.Visible = true;
+        lbl_upbillno.Visible = txt_upbillno.Visible = lbl_upbilldate.Visible = txt_upbilldate.Visible = true;
+        directinwardpop.Visible = true;
     }
 
     protected void Issue_Click(object sender, EventArgs e)
@@ -670,6 +714,17 @@ public partial class inv_inward
 
     protected void btn_add_Click(object sender, EventArgs e)
     {
+        if (cb_direct.Checked)
+        {
+            openpopup(false);
+            dirdiv.Visible = true;
+            dircectinward.Visible = false;
+            lbl_billdno.Visible = txt_dbillno.Visible = lbl_billddate.Visible = txt_BilldDate.Visible = false;
+            binddropdown(ddl_vendor2, "select vendor_code, vendor_name from co_vendormaster order by vendor_name");
+            cbl_dir.Items.Clear();
+            checkboxlistchange(cbl_dir, cb_dir, txt_item2);
+            return;
+        }
         openpopup(true);
         binddropdown(ddl_vendor1, "select vendor_code, vendor_name from co_vendormaster order by vendor_name");
         cbl_orders.Items.Clear();
@@ -681,10 +736,100 @@ public partial class inv_inward
 
     protected void btn_dir_Click(object sender, EventArgs e)
     {
+        FarPoint.Web.Spread.SheetView sheet = FpSpread4.Sheets[0];
+        if (ddl_vendor2.SelectedValue == "" || cbl_dir.SelectedIndex < 0)
+        {
+            popuperror(ddl_vendor2.SelectedValue == "" ? "Please Select Vendor" : "Please Select Item");
+            dircectinward.Visible = false;
+            return;
+        }
+        lbl_error1.Visible = false;
+        string[] headers = { "S.No", "Item", "Quantity", "Rate", "Total Cost" };
+        sheet.RowCount = 0;
+        sheet.ColumnCount = headers.Length;
+        sheet.RowHeader.Visible = false;
+        sheet.AutoPostBack = true;
+        for (int col = 0; col < headers.Length; col++)
+        {
+            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
+            sheet.Columns[col].Locked = true;
+        }
+        foreach (ListItem item in cbl_dir.Items)
+        {
+            if (!item.Selected)
+                continue;
+            int row = sheet.RowCount++;
+            sheet.Cells[row, 0].Text = (row + 1).ToString();
+            sheet.Cells[row, 0].Tag = item.Value;
+            sheet.Cells[row, 1].Text = item.Text;
+        }
+        dircectinward.Visible = FpSpread4.Visible = true;
     }
 
     protected void btn_directpo_Click(object sender, EventArgs e)
     {
+        int row = Convert.ToInt32(ViewState["directrow"]);
+        Hashtable param = new Hashtable();
+        param["@staff"] = txt_upstaff.Text.Trim();
+        string staffcode = lookup("select staff_code from StaffMaster where staff_name=@staff", param);
+        string date, billdate;
+        decimal discount;
+        decimal total = totalcost(out discount);
+        bool numbers = true;
+        foreach (TextBox box in new[] { txtpop1dia, txt_sailingprice, txtpop1tax, txtpop1exetax, txtpop1educess, txtpop1higher, txtpop1otherchar })
+        {
+            numbers &= amount(box) >= 0;
+        }
+        string error = "";
+        if (amount(txtpop1qnty) <= 0)
+            error = "Please Enter Quantity";
+        else if (amount(txtpop1rateunit) <= 0)
+            error = "Please Enter Rate";
+        else if (!numbers)
+            error = "Please Enter Valid Amounts";
+        else if (!parsedate(txt_date, out date))
+            error = "Please Enter Valid Date";
+        else if (txt_upbillno.Text.Trim() == "")
+            error = "Please Enter Bill No";
+        else if (!parsedate(txt_upbilldate, out billdate))
+            error = "Please Enter Valid Bill Date";
+        else if (staffcode == "")
+            error = "Please Select Staff";
+        else if (destlist().SelectedValue == "")
+            error = "Please Select " + destkind();
+        else
+        {
+            param["@pk"] = nextkey("select max(InwardPK) from InwardEntry");
+            param["@vendor"] = ddl_vendor2.SelectedValue;
+            param["@item"] = FpSpread4.Sheets[0].Cells[row, 0].Tag;
+            param["@qty"] = amount(txtpop1qnty);
+            param["@rate"] = amount(txtpop1rateunit);
+            param["@discount"] = discount;
+            param["@selling"] = amount(txt_sailingprice);
+            param["@tax"] = amount(txtpop1tax);
+            param["@excise"] = amount(txtpop1exetax);
+            param["@cess"] = amount(txtpop1educess);
+            param["@highercess"] = amount(txtpop1higher);
+            param["@other"] = amount(txtpop1otherchar);
+            param["@description"] = txtpop1des.Text.Trim();
+            param["@brand"] = ddl_brandname.SelectedValue == "New" ? txt_brandname.Text.Trim() : ddl_brandname.SelectedValue;
+            param["@total"] = total;
+            param["@billno"] = txt_upbillno.Text.Trim();
+            param["@billdate"] = billdate;
+            param["@date"] = date;
+            param["@staff"] = staffcode;
+            param["@kind"] = destkind();
+            param["@dest"] = destlist().SelectedValue;
+            da.insert_method("insert into InwardEntry (InwardPK, Doc_Code, VendorCode, ItemCode, Quantity, Rate, Discount, SellingPrice, Tax, ExciseTax, EduCess, HigherEduCess, OtherCharges, Description, BrandName, TotalCost, BillNo, BillDate, InwardDate, StaffCode, DestType, DestCode, IssuedQty) values (@pk, null, @vendor, @item, @qty, @rate, @discount, @selling, @tax, @excise, @cess, @highercess, @other, @description, @brand, @total, @billno, @billdate, @date, @staff, @kind, @dest, 0)", param, "Text");
+            FpSpread4.Sheets[0].Cells[row, 2].Text = txtpop1qnty.Text.Trim();
+            FpSpread4.Sheets[0].Cells[row, 3].Text = txtpop1rateunit.Text.Trim();
+            FpSpread4.Sheets[0].Cells[row, 4].Text = total.ToString("0.00", CultureInfo.InvariantCulture);
+            directinwardpop.Visible = false;
+            lbl_error1.Visible = false;
+            return;
+        }
+        txtpop1totalcost.Text = total.ToString("0.00", CultureInfo.InvariantCulture);
+        popuperror(error);
     }
 
     protected void btn_exit1_Click(object sender, EventArgs e)
@@ -909,6 +1054,7 @@ public partial class inv_inward
 
     protected void btnpop1exit_click(object sender, EventArgs e)
     {
+        directinwardpop.Visible = false;
     }
 
     protected void btnprintmaster_Click(object sender, EventArgs e)
@@ -917,6 +1063,7 @@ public partial class inv_inward
 
     protected void cb_dir_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_dir, txt_item2, cbl_dir);
     }
 
     protected void cb_dirdepbase_CheckedChange(object sender, EventArgs e)
@@ -973,6 +1120,7 @@ public partial class inv_inward
 
     protected void cbl_dir_SelectedIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_dir, cb_dir, txt_item2);
     }
 
     protected void cbl_dirdepbase_SelectedIndexChange(object sender, EventArgs e)
@@ -1021,6 +1169,9 @@ public partial class inv_inward
 
     protected void ddl_vendor2_OnSelectedIndexChanged(object sender, EventArgs e)
     {
+        bindlist(cbl_dir, ddl_vendor2.SelectedValue == "" ? "select item_code, item_name from item_master where 1=0" : "select item_code, item_name from item_master order by item_name", null);
+        checkboxlistchange(cbl_dir, cb_dir, txt_item2);
+        dircectinward.Visible = false;
     }
 
     protected void ddlvendorselect(object sender, EventArgs e)
@@ -1039,6 +1190,7 @@ public partial class inv_inward
 
     protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
     {
+        directinwardpop.Visible = false;
     }
 
     protected void imagebtnpopclose4_Click(object sender, ImageClickEventArgs e)
