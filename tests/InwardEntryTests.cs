@@ -1,5 +1,7 @@
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -19,7 +21,7 @@ public sealed class InwardSite : Site
         insert into StoreMaster values ('S1','Main Store');
         insert into HostelMaster values ('H1','Boys Hostel');
         insert into Department values ('D1','Physics','C1');
-        insert into StaffMaster values ('ST1','Ravi Kumar','D1','C1');
+        insert into StaffMaster values ('ST1','Ravi Kumar','D1','C1'), ('ST2','Rani Devi','D1','C1');
         insert into Collinfo values ('C1','College');
         insert into InsPO (Doc_Code, VendorCode, OrderCode, DateCreated, CurrentStatus) values
             ('10','V1','OC1','2026-12-01','0'), ('11','V1','OC2','2026-12-02','1'), ('12','V2','OC3','2026-12-03','2'),
@@ -232,5 +234,52 @@ public class InwardEntryTests(InwardSite site) : IClassFixture<InwardSite>
             Assert.Equal(error, page.Text("lbl_error1"));
         }
         Assert.Empty(site.Sql("select * from InwardEntry where ItemCode='I2' and Doc_Code is null and BillNo='B77'"));
+    }
+
+    [Fact]
+    public async Task StaffPickerFillsTheBoxThatOpenedIt()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_yettorec", "Chennai Supplies", "OC7", "Paper");
+        page = await browser.PostBack(page, "FpSpread1", "Click,1,2");
+        page = await browser.PostBack(page, button: "btn_staff");
+        Assert.True(page.Shows("popupsscode1"));
+        page = await browser.PostBack(page, button: "btn_go2", changes: ("txt_searchby", "Rav"));
+        Assert.Equal(["1", "[ ]", "ST1", "Ravi Kumar", "Physics"], page.Grid("Fpstaff")[1]);
+        page = await browser.PostBack(page, button: "btn_save1", changes: ("Fpstaff$0,1", "on"));
+        Assert.False(page.Shows("popupsscode1"));
+        Assert.Equal("Ravi Kumar", page.Value("txt_staff"));
+
+        page = await OpenDirectInward(browser, "Pen");
+        page = await browser.PostBack(page, button: "btnupQ1");
+        page = await browser.PostBack(page, button: "btn_go2");
+        Assert.Equal(2, page.Grid("Fpstaff").Count - 1);
+        page = await browser.PostBack(page, button: "btn_save1", changes: ("Fpstaff$1,1", "on"));
+        Assert.Equal("Ravi Kumar", page.Value("txt_upstaff"));
+    }
+
+    [Fact]
+    public async Task StaffNamesMustBeKnownAndAreSuggestedByPrefix()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_yettorec", "Chennai Supplies", "OC7", "Paper");
+        page = await browser.PostBack(page, "FpSpread1", "Click,1,2");
+        page = await browser.PostBack(page, "txt_staff", changes: ("txt_staff", "Nobody"));
+        Assert.Equal("", page.Value("txt_staff"));
+        Assert.Equal("Please Enter Valid Staff Name", page.Text("lbl_error1"));
+        page = await browser.PostBack(page, button: "btn_staff");
+        page = await browser.PostBack(page, button: "btn_go2");
+        page = await browser.PostBack(page, button: "btn_save1");
+        Assert.Equal("Please Select Any Staff", page.Text("lbl_errorsearch"));
+        page = await browser.PostBack(page, button: "btn_go2", changes: ("txt_searchby", "Zed"));
+        Assert.Equal("No Records Found", page.Text("err"));
+        Assert.False(page.Shows("Fpstaff"));
+
+        foreach (string method in new[] { "GetStaffname", "Getname" })
+        {
+            HttpResponseMessage response = await browser.Client.PostAsync(site.BaseUrl + Url + "/" + method,
+                new StringContent("{\"prefixText\":\"Ra\",\"count\":1}", Encoding.UTF8, "application/json"));
+            Assert.Equal("{\"d\":[\"Rani Devi\"]}", await response.Content.ReadAsStringAsync());
+        }
     }
 }

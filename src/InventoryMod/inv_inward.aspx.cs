@@ -615,6 +615,49 @@ public partial class inv_inward
         return Math.Round(net + net * (amount(txtpop1tax) + amount(txtpop1exetax)) / 100 + amount(txtpop1educess) + amount(txtpop1higher) + amount(txtpop1otherchar), 2);
     }
 
+    /// <summary>Staff names that start with the prefix, at most count of them.</summary>
+    static string[] staffnames(string prefixText, int count)
+    {
+        Hashtable param = new Hashtable();
+        param["@prefix"] = (prefixText ?? "") + "%";
+        DataSet ds = new InsproDirectAccess().select_method("select staff_name from StaffMaster where staff_name like @prefix order by staff_name", param, "Text");
+        List<string> names = new List<string>();
+        foreach (DataRow dr in ds.Tables[0].Rows)
+        {
+            if (names.Count < count)
+                names.Add(Convert.ToString(dr[0]));
+        }
+        return names.ToArray();
+    }
+
+    /// <summary>Suggestions for txt_staff and txt_upstaff (their AutoCompleteExtenders).</summary>
+    [WebMethod]
+    public static string[] GetStaffname(string prefixText, int count)
+    {
+        return staffnames(prefixText, count);
+    }
+
+    /// <summary>Suggestions for the staff picker's search box.</summary>
+    [WebMethod]
+    public static string[] Getname(string prefixText, int count)
+    {
+        return staffnames(prefixText, count);
+    }
+
+    /// <summary>Keeps a typed staff name only when it is a known one.</summary>
+    protected void checkstaff(TextBox txtname)
+    {
+        Hashtable param = new Hashtable();
+        param["@staff"] = txtname.Text.Trim();
+        if (txtname.Text.Trim() == "" || lookup("select staff_code from StaffMaster where staff_name=@staff", param) != "")
+        {
+            lbl_error1.Visible = false;
+            return;
+        }
+        txtname.Text = "";
+        popuperror("Please Enter Valid Staff Name");
+    }
+
     protected void Cbl_item_SelectedIndexChange(object sender, EventArgs e)
     {
         checkboxlistchange(Cbl_item, cb_item, txt_item);
@@ -839,6 +882,7 @@ public partial class inv_inward
 
     protected void btn_exit2_Click(object sender, EventArgs e)
     {
+        popupsscode1.Visible = false;
     }
 
     protected void btn_exit3_Click(object sender, EventArgs e)
@@ -871,6 +915,35 @@ public partial class inv_inward
 
     protected void btn_go2_Click(object sender, EventArgs e)
     {
+        Hashtable param = new Hashtable();
+        param["@college"] = ddl_college.SelectedValue;
+        param["@dept"] = ddl_department.SelectedValue;
+        param["@name"] = txt_searchby.Text.Trim() + "%";
+        DataSet ds = da.select_method("select StaffMaster.staff_code, StaffMaster.staff_name, Department.Dept_Name from StaffMaster left join Department on Department.Dept_Code=StaffMaster.dept_code where StaffMaster.college_code=@college and (@dept='' or StaffMaster.dept_code=@dept) and StaffMaster.staff_name like @name order by StaffMaster.staff_name", param, "Text");
+        DataTable dt = ds.Tables[0];
+        lbl_errorsearch.Visible = false;
+        err.Visible = dt.Rows.Count == 0;
+        err.Text = "No Records Found";
+        Fpstaff.Visible = btn_save1.Visible = dt.Rows.Count > 0;
+        FarPoint.Web.Spread.SheetView sheet = Fpstaff.Sheets[0];
+        string[] headers = { "S.No", "Select", "Staff Code", "Staff Name", "Department" };
+        sheet.RowCount = 0;
+        sheet.ColumnCount = headers.Length;
+        sheet.RowHeader.Visible = false;
+        for (int col = 0; col < headers.Length; col++)
+        {
+            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
+            sheet.Columns[col].Locked = col != 1;
+        }
+        sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
+        sheet.RowCount = dt.Rows.Count;
+        for (int row = 0; row < dt.Rows.Count; row++)
+        {
+            sheet.Cells[row, 0].Text = (row + 1).ToString();
+            sheet.Cells[row, 2].Text = Convert.ToString(dt.Rows[row]["staff_code"]);
+            sheet.Cells[row, 3].Text = Convert.ToString(dt.Rows[row]["staff_name"]);
+            sheet.Cells[row, 4].Text = Convert.ToString(dt.Rows[row]["Dept_Name"]);
+        }
     }
 
     protected void btn_go_Click(object sender, EventArgs e)
@@ -1007,10 +1080,34 @@ public partial class inv_inward
 
     protected void btn_save1_Click(object sender, EventArgs e)
     {
+        for (int row = 0; row < Fpstaff.Sheets[0].RowCount; row++)
+        {
+            if (Convert.ToBoolean(Fpstaff.Sheets[0].Cells[row, 1].Value ?? false))
+            {
+                TextBox box = Convert.ToString(ViewState["staffbox"]) == "txt_upstaff" ? txt_upstaff : txt_staff;
+                box.Text = Fpstaff.Sheets[0].Cells[row, 3].Text;
+                popupsscode1.Visible = false;
+                return;
+            }
+        }
+        lbl_errorsearch.Text = "Please Select Any Staff";
+        lbl_errorsearch.Visible = true;
     }
 
     protected void btn_staff_Click(object sender, EventArgs e)
     {
+        // Save fills the box whose "?" button opened the picker.
+        ViewState["staffbox"] = sender == btnupQ1 ? "txt_upstaff" : "txt_staff";
+        binddropdown(ddl_college, "select CollegeCode, Collname from Collinfo order by Collname");
+        ddl_college.Items.RemoveAt(0);
+        Hashtable param = new Hashtable();
+        param["@college"] = ddl_college.SelectedValue;
+        bindlist(ddl_department, "select Dept_Code, Dept_Name from Department where college_code=@college order by Dept_Name", param);
+        ddl_department.Items.Insert(0, new ListItem("All", ""));
+        txt_searchby.Text = "";
+        Fpstaff.Visible = btn_save1.Visible = err.Visible = lbl_errorsearch.Visible = false;
+        btn_exit2.Visible = true;
+        popupsscode1.Visible = true;
     }
 
     protected void btn_transfer_Click(object sender, EventArgs e)
@@ -1161,10 +1258,12 @@ public partial class inv_inward
 
     protected void checkstaffname(object sender, EventArgs e)
     {
+        checkstaff(txt_staff);
     }
 
     protected void checkstaffname1(object sender, EventArgs e)
     {
+        checkstaff(txt_upstaff);
     }
 
     protected void ddl_vendor2_OnSelectedIndexChanged(object sender, EventArgs e)
@@ -1186,6 +1285,7 @@ public partial class inv_inward
 
     protected void department_selectedindex_change(object sender, EventArgs e)
     {
+        btn_go2_Click(sender, e);
     }
 
     protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e)
@@ -1195,6 +1295,7 @@ public partial class inv_inward
 
     protected void imagebtnpopclose4_Click(object sender, ImageClickEventArgs e)
     {
+        popupsscode1.Visible = false;
     }
 
     protected void imgbtn_closepopclose1_Click(object sender, ImageClickEventArgs e)
