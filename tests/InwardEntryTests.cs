@@ -282,4 +282,48 @@ public class InwardEntryTests(InwardSite site) : IClassFixture<InwardSite>
             Assert.Equal("{\"d\":[\"Rani Devi\"]}", await response.Content.ReadAsStringAsync());
         }
     }
+
+    [Fact]
+    public async Task TransferToAHostelWritesTheTransferAndLowersTheStock()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_received", "Apex Traders", "OC2", "Pen");
+        page = await browser.PostBack(page, button: "btnissue");
+        Assert.True(page.Shows("Div1"));
+        page = await browser.Tick(page, "cbl_hostel1", "Boys Hostel");
+        page = await browser.PostBack(page, button: "btn_transfergo");
+        Assert.Equal(["1", "Pen", "2026-12-05", "B11", "7"], page.Grid("FpSpread3")[1][..5]);
+        page = await browser.PostBack(page, "FpSpread3", "Click,0,1");
+        Assert.Matches("<input[^>]*value=\"7\"[^>]*txt_totalQunatity", page.Html);
+        page = await browser.PostBack(page, button: "btn_newadd3", changes: [("txt_transferqty", "3"), ("txt_transferdate", "12/12/2026"), ("ddl_hostel3", "H1")]);
+        Assert.Equal(["1", "Pen", "2026-12-05", "B11", "7", "Boys Hostel", "3", "12/12/2026"], page.Grid("FpSpread3")[1]);
+        page = await browser.PostBack(page, button: "btn_transfer");
+        Assert.Equal(["1|H1|3|2026-12-12"], site.Sql("select InwardFK, HostelCode, Quantity, TransferDate from HostelTransfer"));
+        Assert.Equal(["3"], site.Sql("select IssuedQty from InwardEntry where InwardPK=1"));
+        Assert.Equal("4", page.Grid("FpSpread3")[1][4]);
+        page = await browser.PostBack(page, button: "btn_transferexit");
+        Assert.False(page.Shows("Div1"));
+    }
+
+    [Fact]
+    public async Task TransferNeedsAHostelAndAQuantityAboveZeroAndNotOverTheStock()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_received", "Apex Traders", "OC2", "Pen");
+        page = await browser.PostBack(page, button: "btnissue");
+        page = await browser.PostBack(page, button: "btn_transfergo");
+        Assert.Equal("Please Select Hostel", page.Text("lbl_error2"));
+        page = await browser.Tick(page, "cbl_hostel1", "Boys Hostel");
+        page = await browser.PostBack(page, button: "btn_transfergo");
+        page = await browser.PostBack(page, "FpSpread3", "Click,0,1");
+        foreach (string quantity in new[] { "100", "0" })
+        {
+            page = await browser.PostBack(page, button: "btn_newadd3", changes: ("txt_transferqty", quantity));
+            Assert.StartsWith("Transfer Quantity must be above 0 and not over", page.Text("lbl_error2"));
+            Assert.True(page.Shows("popupqty"));
+        }
+        page = await browser.PostBack(page, button: "btn_exit3");
+        Assert.False(page.Shows("popupqty"));
+        Assert.Empty(site.Sql("select * from HostelTransfer where Quantity in (100, 0)"));
+    }
 }

@@ -161,7 +161,7 @@ public sealed class Browser(string baseUrl)
         {
             string type = Attribute(input.Value, "type") ?? "text", name = Attribute(input.Value, "name");
             bool isChecked = input.Value.Contains("checked=\"checked\"");
-            if (name == null || type is "submit" or "image" or "button" || (type is "checkbox" or "radio" && !isChecked))
+            if (name == null || type is "submit" or "image" or "button" || (type is "checkbox" or "radio" && !isChecked) || input.Value.Contains("disabled=\"disabled\""))
                 continue;
             page.Fields[name] = Attribute(input.Value, "value") ?? (type is "checkbox" or "radio" ? "on" : "");
         }

@@ -658,6 +658,14 @@ public partial class inv_inward
         popuperror("Please Enter Valid Staff Name");
     }
 
+    bool fpspread3click;
+
+    protected void transfererror(string error)
+    {
+        lbl_error2.Text = error;
+        lbl_error2.Visible = true;
+    }
+
     protected void Cbl_item_SelectedIndexChange(object sender, EventArgs e)
     {
         checkboxlistchange(Cbl_item, cb_item, txt_item);
@@ -671,6 +679,7 @@ public partial class inv_inward
 
     protected void Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
+        fpspread3click = true;
     }
 
     protected void FpSpread1Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
@@ -703,6 +712,21 @@ public partial class inv_inward
 
     protected void FpSpread3_Render(object sender, EventArgs e)
     {
+        // A click on a stock row opens the quantity pop-up for it.
+        int row = FpSpread3.Sheets[0].ActiveRow;
+        if (!fpspread3click || row < 0)
+            return;
+        ViewState["transferrow"] = row;
+        ddl_hostel3.Items.Clear();
+        foreach (ListItem hostel in cbl_hostel1.Items)
+        {
+            if (hostel.Selected)
+                ddl_hostel3.Items.Add(new ListItem(hostel.Text, hostel.Value));
+        }
+        txt_totalQunatity.Text = FpSpread3.Sheets[0].Cells[row, 4].Text;
+        txt_transferqty.Text = "";
+        txt_transferdate.Text = DateTime.Today.ToString("dd/MM/yyyy");
+        div3.Visible = btn_newadd3.Visible = popupqty.Visible = true;
     }
 
     protected void FpSpread4Cell_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
@@ -749,6 +773,11 @@ public partial class inv_inward
 
     protected void Issue_Click(object sender, EventArgs e)
     {
+        bindlist(cbl_hostel1, "select HostelCode, HostelName from HostelMaster order by HostelName", null);
+        checkboxlistchange(cbl_hostel1, cb_hostel1, txt_hostel1);
+        FpSpread3.Sheets[0].RowCount = 0;
+        FpSpread3.Visible = div2.Visible = lbl_error2.Visible = false;
+        Div1.Visible = true;
     }
 
     protected void btnExcel_Click(object sender, EventArgs e)
@@ -887,6 +916,7 @@ public partial class inv_inward
 
     protected void btn_exit3_Click(object sender, EventArgs e)
     {
+        popupqty.Visible = false;
     }
 
     protected void btn_go1_Click(object sender, EventArgs e)
@@ -1016,6 +1046,25 @@ public partial class inv_inward
 
     protected void btn_newadd3_Click(object sender, EventArgs e)
     {
+        int row = Convert.ToInt32(ViewState["transferrow"]);
+        decimal total, qty = amount(txt_transferqty);
+        string date;
+        decimal.TryParse(FpSpread3.Sheets[0].Cells[row, 4].Text, NumberStyles.Any, CultureInfo.InvariantCulture, out total);
+        if (qty <= 0 || qty > total)
+            transfererror("Transfer Quantity must be above 0 and not over " + FpSpread3.Sheets[0].Cells[row, 4].Text);
+        else if (!parsedate(txt_transferdate, out date))
+            transfererror("Please Enter Valid Date");
+        else if (ddl_hostel3.SelectedIndex < 0)
+            transfererror("Please Select Hostel");
+        else
+        {
+            FpSpread3.Sheets[0].Cells[row, 5].Text = ddl_hostel3.SelectedItem.Text;
+            FpSpread3.Sheets[0].Cells[row, 5].Tag = ddl_hostel3.SelectedValue;
+            FpSpread3.Sheets[0].Cells[row, 6].Text = txt_transferqty.Text.Trim();
+            FpSpread3.Sheets[0].Cells[row, 7].Text = txt_transferdate.Text;
+            FpSpread3.Sheets[0].Cells[row, 7].Tag = date;
+            lbl_error2.Visible = popupqty.Visible = false;
+        }
     }
 
     protected void btn_receive_Click(object sender, EventArgs e)
@@ -1112,14 +1161,68 @@ public partial class inv_inward
 
     protected void btn_transfer_Click(object sender, EventArgs e)
     {
+        int count = 0;
+        for (int row = 0; row < FpSpread3.Sheets[0].RowCount; row++)
+        {
+            if (FpSpread3.Sheets[0].Cells[row, 6].Text == "")
+                continue;
+            Hashtable param = new Hashtable();
+            param["@pk"] = FpSpread3.Sheets[0].Cells[row, 0].Tag;
+            param["@hostel"] = FpSpread3.Sheets[0].Cells[row, 5].Tag;
+            param["@qty"] = decimal.Parse(FpSpread3.Sheets[0].Cells[row, 6].Text, CultureInfo.InvariantCulture);
+            param["@date"] = FpSpread3.Sheets[0].Cells[row, 7].Tag;
+            da.insert_method("insert into HostelTransfer (InwardFK, HostelCode, Quantity, TransferDate) values (@pk, @hostel, @qty, @date)", param, "Text");
+            da.insert_method("update InwardEntry set IssuedQty=isnull(IssuedQty,0)+@qty where InwardPK=@pk", param, "Text");
+            count++;
+        }
+        if (count == 0)
+        {
+            transfererror("Please Add Transfer Quantity");
+            return;
+        }
+        btn_transfergo_Click(sender, e);
     }
 
     protected void btn_transferexit_Click(object sender, EventArgs e)
     {
+        Div1.Visible = popupqty.Visible = false;
     }
 
     protected void btn_transfergo_Click(object sender, EventArgs e)
     {
+        // Received stock: what each inward row has left after what was issued from it.
+        if (cbl_hostel1.SelectedIndex < 0)
+        {
+            transfererror("Please Select Hostel");
+            return;
+        }
+        lbl_error2.Visible = false;
+        DataSet ds = da.select_method("select InwardEntry.InwardPK, item_master.item_name, InwardEntry.InwardDate, InwardEntry.BillNo, InwardEntry.Quantity-isnull(InwardEntry.IssuedQty,0) as Stock from InwardEntry left join item_master on item_master.item_code=InwardEntry.ItemCode where InwardEntry.Quantity-isnull(InwardEntry.IssuedQty,0)>0 order by InwardEntry.InwardPK", null, "Text");
+        DataTable dt = ds.Tables[0];
+        FarPoint.Web.Spread.SheetView sheet = FpSpread3.Sheets[0];
+        string[] headers = { "S.No", "Item", "Inward Date", "Bill No", "Stock", "Hostel", "Transfer Qty", "Date" };
+        sheet.RowCount = 0;
+        sheet.ColumnCount = headers.Length;
+        sheet.RowHeader.Visible = false;
+        sheet.AutoPostBack = true;
+        for (int col = 0; col < headers.Length; col++)
+        {
+            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
+            sheet.Columns[col].Locked = true;
+        }
+        sheet.RowCount = dt.Rows.Count;
+        for (int row = 0; row < dt.Rows.Count; row++)
+        {
+            sheet.Cells[row, 0].Text = (row + 1).ToString();
+            sheet.Cells[row, 0].Tag = Convert.ToString(dt.Rows[row]["InwardPK"]);
+            sheet.Cells[row, 1].Text = Convert.ToString(dt.Rows[row]["item_name"]);
+            sheet.Cells[row, 2].Text = Convert.ToString(dt.Rows[row]["InwardDate"]);
+            sheet.Cells[row, 3].Text = Convert.ToString(dt.Rows[row]["BillNo"]);
+            sheet.Cells[row, 4].Text = Convert.ToString(dt.Rows[row]["Stock"]);
+        }
+        FpSpread3.Visible = div2.Visible = dt.Rows.Count > 0;
+        if (dt.Rows.Count == 0)
+            transfererror("No Records Found");
     }
 
     protected void btn_wait1_Click(object sender, EventArgs e)
@@ -1185,6 +1288,7 @@ public partial class inv_inward
 
     protected void cb_hostel1_CheckedChange(object sender, EventArgs e)
     {
+        checkboxtrue(cb_hostel1, txt_hostel1, cbl_hostel1);
     }
 
     protected void cb_item_CheckedChange(object sender, EventArgs e)
@@ -1237,6 +1341,7 @@ public partial class inv_inward
 
     protected void cbl_hostel1_SelectIndexChange(object sender, EventArgs e)
     {
+        checkboxlistchange(cbl_hostel1, cb_hostel1, txt_hostel1);
     }
 
     protected void cbl_items1_SelectedIndexChange(object sender, EventArgs e)
@@ -1300,6 +1405,7 @@ public partial class inv_inward
 
     protected void imgbtn_closepopclose1_Click(object sender, ImageClickEventArgs e)
     {
+        popupqty.Visible = false;
     }
 
     protected void imgbtn_closepopclose2_Click(object sender, ImageClickEventArgs e)
@@ -1309,6 +1415,7 @@ public partial class inv_inward
 
     protected void imgbtn_closepopclose_Click(object sender, ImageClickEventArgs e)
     {
+        Div1.Visible = popupqty.Visible = false;
     }
 
     protected void rdb_dirdept_Click(object sender, EventArgs e)
