@@ -410,25 +410,32 @@ public partial class inv_inward
         lbl_error.Visible = false;
     }
 
+    /// <summary>Empties a grid's sheet and gives it these column headers, every column locked.</summary>
+    protected FarPoint.Web.Spread.SheetView newsheet(FarPoint.Web.Spread.FpSpread spread, string[] headers)
+    {
+        FarPoint.Web.Spread.SheetView sheet = spread.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.ColumnCount = headers.Length;
+        sheet.RowHeader.Visible = false;
+        for (int col = 0; col < headers.Length; col++)
+        {
+            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
+            sheet.Columns[col].Locked = true;
+        }
+        return sheet;
+    }
+
     /// <summary>
     /// Lists rows in FpSpread1 under S.No and a Select check box (row 0 selects all); the Tag of
     /// each S.No cell holds the row's key and that of its Select cell the subkey, if any.
     /// </summary>
     protected void loadgrid(DataTable dt, string key, string subkey, string[] headers, string[] columns)
     {
-        FarPoint.Web.Spread.SheetView sheet = FpSpread1.Sheets[0];
-        sheet.RowCount = 0;
-        sheet.ColumnCount = columns.Length + 2;
-        sheet.RowHeader.Visible = false;
+        List<string> all = new List<string> { "S.No", "Select" };
+        all.AddRange(headers);
+        FarPoint.Web.Spread.SheetView sheet = newsheet(FpSpread1, all.ToArray());
         sheet.AutoPostBack = true;
-        sheet.ColumnHeader.Cells[0, 0].Text = "S.No";
-        sheet.ColumnHeader.Cells[0, 1].Text = "Select";
-        for (int col = 0; col < sheet.ColumnCount; col++)
-        {
-            sheet.Columns[col].Locked = col != 1;
-            if (col > 1)
-                sheet.ColumnHeader.Cells[0, col].Text = headers[col - 2];
-        }
+        sheet.Columns[1].Locked = false;
         sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
         sheet.RowCount = dt.Rows.Count + 1;
         sheet.Cells[0, 1].CellType = new FarPoint.Web.Spread.CheckBoxCellType { AutoPostBack = true };
@@ -522,8 +529,7 @@ public partial class inv_inward
     {
         DataSet ds = da.select_method("select InsPOItem.ReqFK, InsPOItem.ItemCode, item_master.item_name, InsPOItem.Quantity from InsPO join InsPOItem on InsPOItem.ReqFK=InsPO.Doc_Code left join item_master on item_master.item_code=InsPOItem.ItemCode where " + where + " order by InsPOItem.ReqFK, item_master.item_name", param, "Text");
         DataTable dt = ds.Tables[0];
-        FarPoint.Web.Spread.SheetView sheet = FpSpread2.Sheets[0];
-        sheet.RowCount = 0;
+        FarPoint.Web.Spread.SheetView sheet = newsheet(FpSpread2, new[] { "S.No", "Select", "PO No", "Item", "Ordered Qty", "Received Qty" });
         if (dt.Rows.Count == 0)
         {
             FpSpread2.Visible = divbtns.Visible = false;
@@ -531,14 +537,7 @@ public partial class inv_inward
             return;
         }
         lbl_error1.Visible = false;
-        string[] headers = { "S.No", "Select", "PO No", "Item", "Ordered Qty", "Received Qty" };
-        sheet.ColumnCount = headers.Length;
-        sheet.RowHeader.Visible = false;
-        for (int col = 0; col < headers.Length; col++)
-        {
-            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
-            sheet.Columns[col].Locked = col != 1 && col != 5;
-        }
+        sheet.Columns[1].Locked = sheet.Columns[5].Locked = false;
         sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
         sheet.RowCount = dt.Rows.Count + 1;
         sheet.Cells[0, 1].CellType = new FarPoint.Web.Spread.CheckBoxCellType { AutoPostBack = true };
@@ -808,7 +807,6 @@ public partial class inv_inward
 
     protected void btn_dir_Click(object sender, EventArgs e)
     {
-        FarPoint.Web.Spread.SheetView sheet = FpSpread4.Sheets[0];
         if (ddl_vendor2.SelectedValue == "" || cbl_dir.SelectedIndex < 0)
         {
             popuperror(ddl_vendor2.SelectedValue == "" ? "Please Select Vendor" : "Please Select Item");
@@ -816,16 +814,8 @@ public partial class inv_inward
             return;
         }
         lbl_error1.Visible = false;
-        string[] headers = { "S.No", "Item", "Quantity", "Rate", "Total Cost" };
-        sheet.RowCount = 0;
-        sheet.ColumnCount = headers.Length;
-        sheet.RowHeader.Visible = false;
+        FarPoint.Web.Spread.SheetView sheet = newsheet(FpSpread4, new[] { "S.No", "Item", "Quantity", "Rate", "Total Cost" });
         sheet.AutoPostBack = true;
-        for (int col = 0; col < headers.Length; col++)
-        {
-            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
-            sheet.Columns[col].Locked = true;
-        }
         foreach (ListItem item in cbl_dir.Items)
         {
             if (!item.Selected)
@@ -955,16 +945,8 @@ public partial class inv_inward
         err.Visible = dt.Rows.Count == 0;
         err.Text = "No Records Found";
         Fpstaff.Visible = btn_save1.Visible = dt.Rows.Count > 0;
-        FarPoint.Web.Spread.SheetView sheet = Fpstaff.Sheets[0];
-        string[] headers = { "S.No", "Select", "Staff Code", "Staff Name", "Department" };
-        sheet.RowCount = 0;
-        sheet.ColumnCount = headers.Length;
-        sheet.RowHeader.Visible = false;
-        for (int col = 0; col < headers.Length; col++)
-        {
-            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
-            sheet.Columns[col].Locked = col != 1;
-        }
+        FarPoint.Web.Spread.SheetView sheet = newsheet(Fpstaff, new[] { "S.No", "Select", "Staff Code", "Staff Name", "Department" });
+        sheet.Columns[1].Locked = false;
         sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
         sheet.RowCount = dt.Rows.Count;
         for (int row = 0; row < dt.Rows.Count; row++)
@@ -1199,17 +1181,8 @@ public partial class inv_inward
         lbl_error2.Visible = false;
         DataSet ds = da.select_method("select InwardEntry.InwardPK, item_master.item_name, InwardEntry.InwardDate, InwardEntry.BillNo, InwardEntry.Quantity-isnull(InwardEntry.IssuedQty,0) as Stock from InwardEntry left join item_master on item_master.item_code=InwardEntry.ItemCode where InwardEntry.Quantity-isnull(InwardEntry.IssuedQty,0)>0 order by InwardEntry.InwardPK", null, "Text");
         DataTable dt = ds.Tables[0];
-        FarPoint.Web.Spread.SheetView sheet = FpSpread3.Sheets[0];
-        string[] headers = { "S.No", "Item", "Inward Date", "Bill No", "Stock", "Hostel", "Transfer Qty", "Date" };
-        sheet.RowCount = 0;
-        sheet.ColumnCount = headers.Length;
-        sheet.RowHeader.Visible = false;
+        FarPoint.Web.Spread.SheetView sheet = newsheet(FpSpread3, new[] { "S.No", "Item", "Inward Date", "Bill No", "Stock", "Hostel", "Transfer Qty", "Date" });
         sheet.AutoPostBack = true;
-        for (int col = 0; col < headers.Length; col++)
-        {
-            sheet.ColumnHeader.Cells[0, col].Text = headers[col];
-            sheet.Columns[col].Locked = true;
-        }
         sheet.RowCount = dt.Rows.Count;
         for (int row = 0; row < dt.Rows.Count; row++)
         {
