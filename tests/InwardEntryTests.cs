@@ -326,4 +326,29 @@ public class InwardEntryTests(InwardSite site) : IClassFixture<InwardSite>
         Assert.False(page.Shows("popupqty"));
         Assert.Empty(site.Sql("select * from HostelTransfer where Quantity in (100, 0)"));
     }
+
+    [Fact]
+    public async Task ExportSendsTheListAsACsvFileNamedAfterTheReportAndNeedsTheName()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_yettorec", "Apex Traders", "OC1", "Pen");
+        WebPage missing = await browser.PostBack(page, button: "btnExcel");
+        Assert.Equal("Please Enter Your Report Name", missing.Text("lblvalidation1"));
+        WebPage file = await browser.PostBack(page, button: "btnExcel", changes: ("txtexcelname", "Waiting POs"));
+        Assert.Equal("attachment; filename=\"Waiting POs.csv\"", file.Disposition);
+        Assert.Equal(["\"S.No\",\"PO No\",\"PO Date\",\"Vendor\",\"Order\",\"Item\",\"Quantity\"", "\"1\",\"10\",\"2026-12-01\",\"Apex Traders\",\"OC1\",\"Pen\",\"5\""],
+            file.Html.TrimStart('\uFEFF').Split("\r\n", System.StringSplitOptions.RemoveEmptyEntries));
+    }
+
+    [Fact]
+    public async Task PrintShowsACopyOfTheListUnderItsTitleAndAsksToPrint()
+    {
+        Browser browser = await site.SignIn();
+        WebPage page = await Find(browser, "rdb_yettorec", "Apex Traders", "OC1", "Pen");
+        page = await browser.PostBack(page, button: "btnprintmaster");
+        string copy = page.Html[page.Html.IndexOf("<div class=\"printcopy\">")..];
+        Assert.StartsWith("<div class=\"printcopy\"><h2>Inward Entry</h2><table border=\"1\" cellspacing=\"0\"><tr><th>S.No</th><th>PO No</th>", copy);
+        Assert.Contains("<tr><td>1</td><td>10</td><td>2026-12-01</td><td>Apex Traders</td><td>OC1</td><td>Pen</td><td>5</td></tr></table></div>", copy);
+        Assert.Contains("window.print();", page.Html);
+    }
 }

@@ -111,6 +111,7 @@ public sealed class WebPage
     public string Url { get; init; }
     public string Html { get; init; }
     public HttpStatusCode Status { get; init; }
+    public string Disposition { get; init; }
     public Dictionary<string, string> Fields { get; } = new();
 
     /// <summary>The text of an element by its server ID (the end of its client id), tags removed.</summary>
@@ -155,6 +156,7 @@ public sealed class Browser(string baseUrl)
             Url = response.RequestMessage.RequestUri.ToString(),
             Html = await response.Content.ReadAsStringAsync(),
             Status = response.StatusCode,
+            Disposition = response.Content.Headers.ContentDisposition?.ToString(),
         };
         string form = Regex.Match(page.Html, "<form.*</form>", RegexOptions.Singleline).Value;
         foreach (Match input in Regex.Matches(form, "<input[^>]*>"))

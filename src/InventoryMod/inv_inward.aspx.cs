@@ -781,6 +781,34 @@ public partial class inv_inward
 
     protected void btnExcel_Click(object sender, EventArgs e)
     {
+        // The listed rows (not the select-all row or the Select column) as a CSV file named after
+        // the report.
+        string name = txtexcelname.Text.Trim();
+        lblvalidation1.Visible = name == "";
+        if (name == "")
+            return;
+        FarPoint.Web.Spread.SheetView sheet = FpSpread1.Sheets[0];
+        System.Text.StringBuilder csv = new System.Text.StringBuilder();
+        for (int row = -1; row < sheet.RowCount; row++)
+        {
+            if (row == 0)
+                continue;
+            for (int col = 0; col < sheet.ColumnCount; col++)
+            {
+                if (col == 1)
+                    continue;
+                string text = row < 0 ? sheet.ColumnHeader.Cells[0, col].Text : sheet.Cells[row, col].Text;
+                csv.Append(col == 0 ? "" : ",").Append("\"").Append(text.Replace("\"", "\"\"")).Append("\"");
+            }
+            csv.Append("\r\n");
+        }
+        Response.Clear();
+        Response.ContentType = "text/csv";
+        Response.ContentEncoding = System.Text.Encoding.UTF8;
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name.Replace("\"", "") + ".csv\"");
+        Response.BinaryWrite(System.Text.Encoding.UTF8.GetPreamble());
+        Response.Write(csv.ToString());
+        Response.End();
     }
 
     protected void btn_add_Click(object sender, EventArgs e)
@@ -1232,6 +1260,7 @@ public partial class inv_inward
 
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
+        Printcontrol.printgrid(FpSpread1, "Inward Entry");
     }
 
     protected void cb_dir_CheckedChange(object sender, EventArgs e)
