@@ -425,6 +425,25 @@ public partial class inv_inward
         return sheet;
     }
 
+    /// <summary>Column 1 holds Select check boxes; the box in row 0 posts back to select all.</summary>
+    protected void selectcolumn(FarPoint.Web.Spread.SheetView sheet)
+    {
+        sheet.Columns[1].Locked = false;
+        sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
+        sheet.Cells[0, 1].CellType = new FarPoint.Web.Spread.CheckBoxCellType { AutoPostBack = true };
+    }
+
+    /// <summary>Row 0 holds the select-all box: ticking or clearing it sets every row.</summary>
+    protected void selectall(FarPoint.Web.Spread.FpSpread spread, FarPoint.Web.Spread.SpreadCommandEventArgs e)
+    {
+        if (Convert.ToString(e.CommandArgument) != "0")
+            return;
+        for (int row = 1; row < spread.Sheets[0].RowCount; row++)
+        {
+            spread.Sheets[0].Cells[row, 1].Value = spread.Sheets[0].Cells[0, 1].Value;
+        }
+    }
+
     /// <summary>
     /// Lists rows in FpSpread1 under S.No and a Select check box (row 0 selects all); the Tag of
     /// each S.No cell holds the row's key and that of its Select cell the subkey, if any.
@@ -435,10 +454,8 @@ public partial class inv_inward
         all.AddRange(headers);
         FarPoint.Web.Spread.SheetView sheet = newsheet(FpSpread1, all.ToArray());
         sheet.AutoPostBack = true;
-        sheet.Columns[1].Locked = false;
-        sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
         sheet.RowCount = dt.Rows.Count + 1;
-        sheet.Cells[0, 1].CellType = new FarPoint.Web.Spread.CheckBoxCellType { AutoPostBack = true };
+        selectcolumn(sheet);
         for (int row = 0; row < dt.Rows.Count; row++)
         {
             sheet.Cells[row + 1, 0].Text = (row + 1).ToString();
@@ -537,10 +554,9 @@ public partial class inv_inward
             return;
         }
         lbl_error1.Visible = false;
-        sheet.Columns[1].Locked = sheet.Columns[5].Locked = false;
-        sheet.Columns[1].CellType = new FarPoint.Web.Spread.CheckBoxCellType();
+        sheet.Columns[5].Locked = false;
         sheet.RowCount = dt.Rows.Count + 1;
-        sheet.Cells[0, 1].CellType = new FarPoint.Web.Spread.CheckBoxCellType { AutoPostBack = true };
+        selectcolumn(sheet);
         sheet.Cells[0, 5].Locked = true;
         for (int row = 0; row < dt.Rows.Count; row++)
         {
@@ -643,12 +659,18 @@ public partial class inv_inward
         return staffnames(prefixText, count);
     }
 
-    /// <summary>Keeps a typed staff name only when it is a known one.</summary>
-    protected void checkstaff(TextBox txtname)
+    /// <summary>The code of the staff member named in the box, or "" when there is none.</summary>
+    protected string staffcode(TextBox txtname)
     {
         Hashtable param = new Hashtable();
         param["@staff"] = txtname.Text.Trim();
-        if (txtname.Text.Trim() == "" || lookup("select staff_code from StaffMaster where staff_name=@staff", param) != "")
+        return lookup("select staff_code from StaffMaster where staff_name=@staff", param);
+    }
+
+    /// <summary>Keeps a typed staff name only when it is a known one.</summary>
+    protected void checkstaff(TextBox txtname)
+    {
+        if (txtname.Text.Trim() == "" || staffcode(txtname) != "")
         {
             lbl_error1.Visible = false;
             return;
@@ -688,25 +710,12 @@ public partial class inv_inward
 
     protected void FpSpread1_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
-        // Row 0 holds the select-all box: ticking or clearing it sets every row.
-        if (Convert.ToString(e.CommandArgument) == "0")
-        {
-            for (int row = 1; row < FpSpread1.Sheets[0].RowCount; row++)
-            {
-                FpSpread1.Sheets[0].Cells[row, 1].Value = FpSpread1.Sheets[0].Cells[0, 1].Value;
-            }
-        }
+        selectall(FpSpread1, e);
     }
 
     protected void FpSpread2_Command(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
-        if (Convert.ToString(e.CommandArgument) == "0")
-        {
-            for (int row = 1; row < FpSpread2.Sheets[0].RowCount; row++)
-            {
-                FpSpread2.Sheets[0].Cells[row, 1].Value = FpSpread2.Sheets[0].Cells[0, 1].Value;
-            }
-        }
+        selectall(FpSpread2, e);
     }
 
     protected void FpSpread3_Render(object sender, EventArgs e)
@@ -860,8 +869,7 @@ public partial class inv_inward
     {
         int row = Convert.ToInt32(ViewState["directrow"]);
         Hashtable param = new Hashtable();
-        param["@staff"] = txt_upstaff.Text.Trim();
-        string staffcode = lookup("select staff_code from StaffMaster where staff_name=@staff", param);
+        string staff = staffcode(txt_upstaff);
         string date, billdate;
         decimal discount;
         decimal total = totalcost(out discount);
@@ -883,7 +891,7 @@ public partial class inv_inward
             error = "Please Enter Bill No";
         else if (!parsedate(txt_upbilldate, out billdate))
             error = "Please Enter Valid Bill Date";
-        else if (staffcode == "")
+        else if (staff == "")
             error = "Please Select Staff";
         else if (destlist().SelectedValue == "")
             error = "Please Select " + destkind();
@@ -907,7 +915,7 @@ public partial class inv_inward
             param["@billno"] = txt_upbillno.Text.Trim();
             param["@billdate"] = billdate;
             param["@date"] = date;
-            param["@staff"] = staffcode;
+            param["@staff"] = staff;
             param["@kind"] = destkind();
             param["@dest"] = destlist().SelectedValue;
             da.insert_method("insert into InwardEntry (InwardPK, Doc_Code, VendorCode, ItemCode, Quantity, Rate, Discount, SellingPrice, Tax, ExciseTax, EduCess, HigherEduCess, OtherCharges, Description, BrandName, TotalCost, BillNo, BillDate, InwardDate, StaffCode, DestType, DestCode, IssuedQty) values (@pk, null, @vendor, @item, @qty, @rate, @discount, @selling, @tax, @excise, @cess, @highercess, @other, @description, @brand, @total, @billno, @billdate, @date, @staff, @kind, @dest, 0)", param, "Text");
@@ -1079,9 +1087,7 @@ public partial class inv_inward
 
     protected void btn_receive_Click(object sender, EventArgs e)
     {
-        Hashtable param = new Hashtable();
-        param["@staff"] = txt_staff.Text.Trim();
-        string staffcode = lookup("select staff_code from StaffMaster where staff_name=@staff", param);
+        string staff = staffcode(txt_staff);
         string billdate;
         List<int> rows = selectedrows(FpSpread2);
         decimal qty = 0;
@@ -1096,7 +1102,7 @@ public partial class inv_inward
             popuperror("Please Enter Bill No");
         else if (!parsedate(txt_BilldDate, out billdate))
             popuperror("Please Enter Valid Bill Date");
-        else if (staffcode == "")
+        else if (staff == "")
             popuperror("Please Select Staff");
         else if (rows.Count == 0)
             popuperror("Please Select Any Item");
@@ -1107,7 +1113,7 @@ public partial class inv_inward
             string today = DateTime.Today.ToString("yyyy-MM-dd");
             foreach (int row in rows)
             {
-                param = new Hashtable();
+                Hashtable param = new Hashtable();
                 param["@po"] = FpSpread2.Sheets[0].Cells[row, 0].Tag;
                 param["@item"] = FpSpread2.Sheets[0].Cells[row, 1].Tag;
                 decimal.TryParse(FpSpread2.Sheets[0].Cells[row, 5].Text, NumberStyles.Number, CultureInfo.InvariantCulture, out qty);
@@ -1121,7 +1127,7 @@ public partial class inv_inward
                 param["@billno"] = txt_dbillno.Text.Trim();
                 param["@billdate"] = billdate;
                 param["@today"] = today;
-                param["@staff"] = staffcode;
+                param["@staff"] = staff;
                 param["@kind"] = destkind();
                 param["@dest"] = destlist().SelectedValue;
                 da.insert_method("insert into InwardEntry (InwardPK, Doc_Code, VendorCode, ItemCode, Quantity, Rate, TotalCost, BillNo, BillDate, InwardDate, StaffCode, DestType, DestCode, IssuedQty) values (@pk, @po, @vendor, @item, @qty, @rate, @total, @billno, @billdate, @today, @staff, @kind, @dest, 0)", param, "Text");
