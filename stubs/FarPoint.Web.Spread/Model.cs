@@ -90,11 +90,42 @@ namespace FarPoint.Web.Spread
         public int Width { get; set; }
     }
 
-    public class Rows
+    /// <summary>Rows or columns by index, each made when first asked for.</summary>
+    public class Lines<T> where T : new()
+    {
+        readonly Dictionary<int, T> lines = new Dictionary<int, T>();
+
+        public T this[int index]
+        {
+            get
+            {
+                T line;
+                if (!lines.TryGetValue(index, out line))
+                    lines[index] = line = new T();
+                return line;
+            }
+        }
+
+        internal T Find(int index)
+        {
+            T line;
+            return lines.TryGetValue(index, out line) ? line : default(T);
+        }
+
+        internal IEnumerable<KeyValuePair<int, T>> All { get { return lines; } }
+
+        internal void Trim(int newCount)
+        {
+            foreach (int index in new List<int>(lines.Keys))
+                if (index >= newCount)
+                    lines.Remove(index);
+        }
+    }
+
+    public class Rows : Lines<Row>
     {
         readonly Func<int> count;
         readonly Action<int> setCount;
-        readonly Dictionary<int, Row> rows = new Dictionary<int, Row>();
 
         internal Rows(Func<int> count, Action<int> setCount)
         {
@@ -107,61 +138,10 @@ namespace FarPoint.Web.Spread
             get { return count(); }
             set { setCount(value); }
         }
-
-        public Row this[int index]
-        {
-            get
-            {
-                Row row;
-                if (!rows.TryGetValue(index, out row))
-                    rows[index] = row = new Row();
-                return row;
-            }
-        }
-
-        internal Row Find(int index)
-        {
-            Row row;
-            return rows.TryGetValue(index, out row) ? row : null;
-        }
-
-        internal void Trim(int newCount)
-        {
-            foreach (int index in new List<int>(rows.Keys))
-                if (index >= newCount)
-                    rows.Remove(index);
-        }
     }
 
-    public class Columns
+    public class Columns : Lines<Column>
     {
-        readonly Dictionary<int, Column> columns = new Dictionary<int, Column>();
-
-        public Column this[int index]
-        {
-            get
-            {
-                Column column;
-                if (!columns.TryGetValue(index, out column))
-                    columns[index] = column = new Column();
-                return column;
-            }
-        }
-
-        internal Column Find(int index)
-        {
-            Column column;
-            return columns.TryGetValue(index, out column) ? column : null;
-        }
-
-        internal IEnumerable<KeyValuePair<int, Column>> All { get { return columns; } }
-
-        internal void Trim(int newCount)
-        {
-            foreach (int index in new List<int>(columns.Keys))
-                if (index >= newCount)
-                    columns.Remove(index);
-        }
     }
 
     public class Cells
