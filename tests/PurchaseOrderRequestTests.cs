@@ -35,14 +35,14 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
             Assert.True(page.Shows(id), id);
     }
 
-    /// <summary>Picks Apex Traders, Stationery and Pen, the December dates and a mode.</summary>
-    static async Task<WebPage> Picked(Browser browser, string mode, string from = "01/12/2026")
+    /// <summary>Picks Apex Traders, Stationery and an item (Pen), the December dates and a mode.</summary>
+    static async Task<WebPage> Picked(Browser browser, string mode, string from = "01/12/2026", string item = "Pen")
     {
         WebPage page = await browser.Get(Url);
         page = await browser.Choose(page, mode);
         page = await browser.Tick(page, "cbl_vendor", "Apex Traders");
         page = await browser.Tick(page, "cbl_oc", "Stationery");
-        page = await browser.Tick(page, "cbl_item", "Pen");
+        page = await browser.Tick(page, "cbl_item", item);
         return await browser.PostBack(page, button: "btn_go", changes: [("txt_fromdate", from), ("txt_todate", "31/12/2026")]);
     }
 
@@ -70,27 +70,30 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
     public async Task PoPrintWritesAWaitingPurchaseOrderForEachListedItem()
     {
         Browser browser = await site.SignIn();
+        string next = site.Sql("select max(SerialNo)+1 from DeclarationPO")[0];
         WebPage page = await Picked(browser, "rdb_wait");
         Assert.Equal(["1", "1", "Apex Traders", "Apex Traders", "Stationery", "_", "IND1"], page.Grid("Fpspread3")[1]);
         page = await browser.PostBack(page, button: "btn_poprint");
         Assert.Equal("Purchase Order has Requested Successfully", page.Text("lbl_alert"));
-        Assert.Contains("101|U1|1|1|0", site.Sql("select Doc_Code, Reqbyusercode, OrderCode, VendorCode, CurrentStatus from InsPO"));
-        Assert.Contains("101|1", site.Sql("select ReqFK, ItemCode from InsPOItem"));
+        Assert.Contains(next + "|U1|1|1|0", site.Sql("select Doc_Code, Reqbyusercode, OrderCode, VendorCode, CurrentStatus from InsPO"));
+        Assert.Contains(next + "|1", site.Sql("select ReqFK, ItemCode from InsPOItem"));
         page = await browser.PostBack(page, button: "btn_errorclose");
         Assert.False(page.Shows("lbl_alert"));
     }
 
     [Fact]
-    public async Task ApproveWritesThePurchaseOrderWithoutPoPrint()
+    public async Task ApproveWritesEachPurchaseOrderUnderTheNextNumberWithoutPoPrint()
     {
         Browser browser = await site.SignIn();
+        int next = int.Parse(site.Sql("select max(SerialNo)+1 from DeclarationPO")[0]);
         WebPage page = await Picked(browser, "rdb_approval");
         Assert.True(page.Shows("btn_approval") && page.Shows("btn_reject") && !page.Shows("btn_poprint"));
-        int before = int.Parse(site.Sql("select count(*) from InsPO where OrderCode='1' and VendorCode='1'")[0]);
         page = await browser.PostBack(page, button: "btn_approval");
         Assert.Equal("Purchase Order has Requested Successfully", page.Text("lbl_alert"));
-        Assert.Equal(before + 1, int.Parse(site.Sql("select count(*) from InsPO where OrderCode='1' and VendorCode='1'")[0]));
         Assert.False(page.Shows("pop_purchaseitems"));
+        await browser.PostBack(await Picked(browser, "rdb_approval", item: "Paper"), button: "btn_approval");
+        Assert.Equal([$"{next}|1|1", $"{next + 1}|1|1"], site.Sql($"select Doc_Code, OrderCode, VendorCode from InsPO where Doc_Code in ('{next}','{next + 1}') order by Doc_Code"));
+        Assert.Equal([$"{next}|1", $"{next + 1}|2"], site.Sql($"select ReqFK, ItemCode from InsPOItem where ReqFK in ('{next}','{next + 1}') order by ReqFK"));
     }
 
     [Fact]

@@ -822,7 +822,7 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                 string order = subpo[i].ToString();
                 // The next serial is max(SerialNo)+1 from DeclarationPO. The same value is used as
                 // the InsPO Doc_Code and as ReqFK on the item rows, which links the header to its
-                // items.
+                // items, and is recorded in DeclarationPO so the next purchase order gets the next one.
                 string sql = "select max(isnull(SerialNo,0))+1 MAXROW from DeclarationPO";
                 string MAXROW1 = da.GetFunction(sql);
 
@@ -841,6 +841,8 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                 sql = "INSERT INTO InsPO (finyearfk,Doc_Code,Reqbyusercode,Deptcode,Doc_Type,Doc_Year,DateCreated,TimeCreated,CurrentStatus,PRReq,Isreq,cm_collegecode,OrderCode,VendorCode,appltypefk,ApproveFlag) " +
         " VALUES (NULL,'" + SqlText(MAXROW1) + "','" + SqlText(purchaserId) + "','" + SqlText(findthecollegecode) + "',4,NULL,'" + SqlText(uppodate) + "','" + uppotime + "','0','1','0','" + SqlText(findthecollegecode) + "','" + SqlText(Ordercode) + "','" + SqlText(vencode) + "','1','1')";
                 int ins = da.insert_method(sql, htin, "Text");
+                htin["@SerialNo"] = MAXROW1;
+                da.insert_method("insert into DeclarationPO (SerialNo) values (@SerialNo)", htin, "Text");
 
                 // htin is cleared after every insert so no parameters carry over to the next call.
                 htin.Clear();
