@@ -16,7 +16,6 @@ public sealed class RequestSite : Site
         insert into IndMasters values ('IND1','1','1');
         insert into UBCL_MatReq values ('IND1','1',10,'P1','2026-12-01','1',null,'U1'), ('IND1','2',5,'P1','2026-12-02','1',null,'U1');
         insert into Collinfo values ('C1','College');
-        insert into DeclarationPO values (100);
         """);
 }
 

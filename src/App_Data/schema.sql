@@ -11,6 +11,7 @@ CREATE TABLE UBCL_MatReq (Ind_code VARCHAR(50), Item_Code VARCHAR(50), req_quant
     req_date VARCHAR(10), req_status VARCHAR(10), cancel_status VARCHAR(10), "current_user" VARCHAR(50));
 CREATE TABLE Collinfo (CollegeCode VARCHAR(50), Collname VARCHAR(200));
 CREATE TABLE DeclarationPO (SerialNo INTEGER);
+INSERT INTO DeclarationPO VALUES (0);
 CREATE TABLE InsPO (finyearfk VARCHAR(50), Doc_Code VARCHAR(50), Reqbyusercode VARCHAR(50), Deptcode VARCHAR(50),
     Doc_Type INTEGER, Doc_Year VARCHAR(10), DateCreated VARCHAR(20), TimeCreated VARCHAR(20), CurrentStatus VARCHAR(10),
     PRReq VARCHAR(10), Isreq VARCHAR(10), cm_collegecode VARCHAR(50), OrderCode VARCHAR(50), VendorCode VARCHAR(50),
