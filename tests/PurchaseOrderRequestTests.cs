@@ -5,16 +5,17 @@ using Xunit;
 
 namespace InventoryTests;
 
-/// <summary>A site with vendors, orders, items and the material requests of one indent.</summary>
+/// <summary>A site with vendors, orders, items and the material requests of two indents.</summary>
 public sealed class RequestSite : Site
 {
     public RequestSite() => Sql("""
         insert into co_vendormaster values ('1','Apex Traders'), ('2','Bharat Stores');
         insert into item_group values ('G1');
         insert into item_master values ('1','Pen','G1'), ('2','Paper','G1');
-        insert into wounpvorder values ('IND1','1','Stationery','1'), ('IND1','2','Furniture','1');
-        insert into IndMasters values ('IND1','1','1');
-        insert into UBCL_MatReq values ('IND1','1',10,'P1','2026-12-01','1',null,'U1'), ('IND1','2',5,'P1','2026-12-02','1',null,'U1');
+        insert into wounpvorder values ('IND1','1','Stationery','1'), ('IND1','2','Furniture','1'), ('IND2','3','Paint','1');
+        insert into IndMasters values ('IND1','1','1'), ('IND2','3','1');
+        insert into UBCL_MatReq values ('IND1','1',10,'P1','2026-12-01','1',null,'U1'), ('IND1','2',5,'P1','2026-12-02','1',null,'U1'),
+            ('IND2','1',4,'P2','2026-12-03','1',null,'U1');
         insert into Collinfo values ('C1','College');
         """);
 }
@@ -34,13 +35,13 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
             Assert.True(page.Shows(id), id);
     }
 
-    /// <summary>Picks Apex Traders, Stationery and an item (Pen), the December dates and a mode.</summary>
-    static async Task<WebPage> Picked(Browser browser, string mode, string from = "01/12/2026", string item = "Pen")
+    /// <summary>Picks Apex Traders, an order (Stationery) and an item (Pen), the December dates and a mode.</summary>
+    static async Task<WebPage> Picked(Browser browser, string mode, string from = "01/12/2026", string item = "Pen", string order = "Stationery")
     {
         WebPage page = await browser.Get(Url);
         page = await browser.Choose(page, mode);
         page = await browser.Tick(page, "cbl_vendor", "Apex Traders");
-        page = await browser.Tick(page, "cbl_oc", "Stationery");
+        page = await browser.Tick(page, "cbl_oc", order);
         page = await browser.Tick(page, "cbl_item", item);
         return await browser.PostBack(page, button: "btn_go", changes: [("txt_fromdate", from), ("txt_todate", "31/12/2026")]);
     }
@@ -48,10 +49,20 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
     [Fact]
     public async Task RequestListsThePickedVendorAndOrderWithMatchingRequests()
     {
-        WebPage page = await Picked(await site.SignIn(), "rdb_request");
+        Browser browser = await site.SignIn();
+        WebPage page = await Picked(browser, "rdb_request");
         Assert.Equal("Apex Traders", page.Value("txt_vendorname"));
         Assert.Contains(page.Grid("FpSpread1"), row => row.Contains("1") && row.Contains("Stationery"));
         Assert.False(page.Shows("lbl_error"));
+        // From 2 December only Paper's request matches; Pen, picked after it, matches none.
+        page = await Picked(browser, "rdb_request", "02/12/2026", "Paper");
+        page = await browser.PostBack(await browser.Tick(page, "cbl_item", "Pen"), button: "btn_go");
+        Assert.Contains(page.Grid("FpSpread1"), row => row.Contains("Stationery"));
+        // Paint's request is of the second indent.
+        page = await Picked(browser, "rdb_request", order: "Paint");
+        Assert.Contains(page.Grid("FpSpread1"), row => row.Contains("Paint"));
+        page = await Picked(browser, "rdb_wait", order: "Paint");
+        Assert.Equal("IND2", page.Grid("Fpspread3")[1][6]);
     }
 
     [Fact]

@@ -437,12 +437,12 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                 DateTime todate = Convert.ToDateTime(txt_todate.Text);
                 to_date_str = todate.ToString("yyyy-MM-dd");
 
-                // GetFunction yields a single value as a string; that value is used as the indent
-                // code in the query below.
-                string indCode = da.GetFunction("select Ind_Code from wounpvorder");
+                // The indent codes of wounpvorder, as a subquery: the query below keeps the
+                // requests of any of them.
+                string indCode = "select Ind_Code from wounpvorder";
 
                 // Looks up codes for every selected vendor × order code × item combination and
-                // runs one query per combination.
+                // runs one query per combination; dsindent gathers the rows of them all.
                 for (int i = 0; i < cbl_vendor.Items.Count; i++)
                 {
                     if (cbl_vendor.Items[i].Selected)
@@ -485,8 +485,8 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
 
                                         // Only requests with req_status=1 and no cancel status are
                                         // matched. BETWEEN includes both the from and to dates.
-                                        q1 = "select UBCL_MatReq.req_quantity,Postpono,UBCL_MatReq.req_date from IndMasters,item_group,item_master,UBCL_MatReq where item_group.item_group_code=item_master.item_group_code and IndMasters.Ind_code=UBCL_MatReq.Ind_code and item_master.Item_Code=UBCL_MatReq.Item_Code and item_master.Item_Code=UBCL_MatReq.Item_Code and UBCL_MatReq.Item_Code in('" + SqlText(itemCode) + "') and Ordercode in('" + SqlText(Ordercode) + "') and UBCL_MatReq.Ind_code in('" + SqlText(indCode) + "') and req_status=1 and cancel_status is null and UBCL_MatReq.req_date between '" + from_date_str + "' and '" + to_date_str + "' " + user_code + "";
-                                        dsindent = da.select_method_wo_parameter(q1, "Text");
+                                        q1 = "select UBCL_MatReq.req_quantity,Postpono,UBCL_MatReq.req_date from IndMasters,item_group,item_master,UBCL_MatReq where item_group.item_group_code=item_master.item_group_code and IndMasters.Ind_code=UBCL_MatReq.Ind_code and item_master.Item_Code=UBCL_MatReq.Item_Code and item_master.Item_Code=UBCL_MatReq.Item_Code and UBCL_MatReq.Item_Code in('" + SqlText(itemCode) + "') and Ordercode in('" + SqlText(Ordercode) + "') and UBCL_MatReq.Ind_code in(" + indCode + ") and req_status=1 and cancel_status is null and UBCL_MatReq.req_date between '" + from_date_str + "' and '" + to_date_str + "' " + user_code + "";
+                                        dsindent.Merge(da.select_method_wo_parameter(q1, "Text"));
 
                                     }
                                 }
@@ -678,9 +678,8 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
     /// </summary>
     private void purchaseitems()
     {
-        string sql = "select distinct UBCL_MatReq.Ind_code from IndMasters,item_group,item_master,UBCL_MatReq where item_group.item_group_code=item_master.item_group_code and IndMasters.Ind_code=UBCL_MatReq.Ind_code and item_master.Item_Code=UBCL_MatReq.Item_Code and UBCL_MatReq.Item_Code=@itemcode and IndMasters.Ordercode=@ordercode and UBCL_MatReq.Ind_code=@indcode and req_status=1 and cancel_status is null and UBCL_MatReq.req_date between @fromdate and @todate";
+        string sql = "select distinct UBCL_MatReq.Ind_code from IndMasters,item_group,item_master,UBCL_MatReq where item_group.item_group_code=item_master.item_group_code and IndMasters.Ind_code=UBCL_MatReq.Ind_code and item_master.Item_Code=UBCL_MatReq.Item_Code and UBCL_MatReq.Item_Code=@itemcode and IndMasters.Ordercode=@ordercode and UBCL_MatReq.Ind_code in (select Ind_Code from wounpvorder) and req_status=1 and cancel_status is null and UBCL_MatReq.req_date between @fromdate and @todate";
         Hashtable param = new Hashtable();
-        param["@indcode"] = da.GetFunction("select Ind_Code from wounpvorder");
         param["@fromdate"] = Convert.ToDateTime(txt_fromdate.Text).ToString("yyyy-MM-dd");
         param["@todate"] = Convert.ToDateTime(txt_todate.Text).ToString("yyyy-MM-dd");
         if (!string.IsNullOrEmpty(grouporusercode))
