@@ -85,7 +85,8 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
         Assert.Equal(["1", "1", "Apex Traders", "Apex Traders", "Stationery", "_", "IND1"], page.Grid("Fpspread3")[1]);
         page = await browser.PostBack(page, button: "btn_poprint");
         Assert.Equal("Purchase Order has Requested Successfully", page.Text("lbl_alert"));
-        Assert.Contains(next + "|U1|1|1|0", site.Sql("select Doc_Code, Reqbyusercode, OrderCode, VendorCode, CurrentStatus from InsPO"));
+        // Three orders are active; the row's order, Stationery, gets one purchase order.
+        Assert.Equal([next + "|U1|1|1|0"], site.Sql($"select Doc_Code, Reqbyusercode, OrderCode, VendorCode, CurrentStatus from InsPO where cast(Doc_Code as integer) >= {next}"));
         Assert.Contains(next + "|1", site.Sql("select ReqFK, ItemCode from InsPOItem"));
         page = await browser.PostBack(page, button: "btn_errorclose");
         Assert.False(page.Shows("lbl_alert"));

@@ -834,6 +834,9 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                 q1 = "select ordercode from wounpvorder where orderName='" + SqlText(order_code) + "' ";
                 q2 = da.GetFunction(q1);
                 string Ordercode = q2;
+                // With PO Print's list, a row is written only in the pass of its own order.
+                if (order != "" && order != Ordercode)
+                    continue;
              
 
                 // Doc_Type is fixed at 4, and CurrentStatus starts at '0' with ApproveFlag '1'.
