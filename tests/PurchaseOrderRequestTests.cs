@@ -70,10 +70,15 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
     {
         Browser browser = await site.SignIn();
         WebPage page = await Picked(browser, "rdb_request");
-        page = await browser.PostBack(page, "FpSpread1", "Click,1,1");
+        page = await browser.PostBack(await browser.Tick(page, "cbl_vendor", "Bharat Stores"), button: "btn_go");
+        page = await browser.PostBack(page, "FpSpread1", "Click,2,1"); // Bharat Stores (code 2), Stationery
         Assert.Equal("Stationery", page.Text("lblordercode"));
-        Assert.Equal("1", page.Value("txt_vendorname")); // the vendor whose code is the row's order code (its Tag)
+        Assert.Equal("2", page.Value("txt_vendorname"));
+        Assert.Equal("1", page.Value("txt_item")); // Pen
         Assert.Contains(page.Grid("FpSpread1"), row => row.Contains("Stationery"));
+        Assert.Equal(["IND1|0", "IND1|0", "IND2|1"], site.Sql("select Ind_Code, ActiveStatus from wounpvorder"));
+        Assert.Equal(["IND1|0", "IND2|1"], site.Sql("select Ind_code, ActiveStatus from IndMasters"));
+        site.Sql("update wounpvorder set ActiveStatus='1'; update IndMasters set ActiveStatus='1'");
     }
 
     [Fact]

@@ -349,28 +349,32 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
         {
             lblordercode.Text = FpSpread1.Sheets[0].Cells[Convert.ToInt32(activerow), 3].Text;
             txtordercode.Text = FpSpread1.Sheets[0].Cells[Convert.ToInt32(activerow), 1].Text;
-            // The order code is read from the Tag of column 3, not from its display text.
+            // The order code is read from the Tag of column 3, not from its display text; the
+            // vendor is the row's, by its code in column 1.
             string orderCode = FpSpread1.Sheets[0].Cells[Convert.ToInt32(activerow), 3].Tag as string;
-            q1 = "select Vendor_Code, vendor_name from co_vendormaster where vendor_code='" + SqlText(orderCode) + "'";
+            q1 = "select Vendor_Code, vendor_name from co_vendormaster where vendor_code='" + SqlText(FpSpread1.Sheets[0].Cells[Convert.ToInt32(activerow), 1].Text) + "'";
             q2 = da.GetFunction(q1);
             string venCode = q2;
 
 
 
-            q1 = "select item_code,item_name from item_master where Item_Code= '" + SqlText(venCode) + "' ";
+            // A row names no item: the item is the first one picked for the search.
+            q1 = "select item_code,item_name from item_master where Item_Code= '" + SqlText(cbl_item.SelectedValue) + "' ";
             q2 = da.GetFunction(q1);
             string iteCode = q2;
 
             txt_vendorname.Text = venCode;
             txt_item.Text = iteCode;
 
-            // The indent is marked inactive in both IndMasters and wounpvorder before the search
-            // runs again, so the refreshed grid reflects the change.
-            q1 = "UPDATE IndMasters Set ActiveStatus='0' where Ind_code='" + SqlText(lblordercode.Text) + "'";
-            da.update_method_wo_parameter(q1, "Text");
+            // The indents of the row's order are marked inactive in both IndMasters and
+            // wounpvorder before the search runs again, so the refreshed grid reflects the change.
+            htin["@Ordercode"] = orderCode;
+            q1 = "UPDATE IndMasters Set ActiveStatus='0' where Ind_code in (select Ind_Code from wounpvorder where Ordercode=@Ordercode)";
+            da.insert_method(q1, htin, "Text");
 
-            q1 = "UPDATE wounpvorder Set ActiveStatus='0' where Ind_code='" + SqlText(lblordercode.Text) + "'";
-            da.update_method_wo_parameter(q1, "Text");
+            q1 = "UPDATE wounpvorder Set ActiveStatus='0' where Ind_code in (select Ind_Code from wounpvorder where Ordercode=@Ordercode)";
+            da.insert_method(q1, htin, "Text");
+            htin.Clear();
 
             // Re-runs the search with the same sender so the grid is rebuilt after the status
             // update.
