@@ -591,11 +591,11 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                    
                     FpSpread1.Visible = true;
 
-                    // One leading row is added before any data rows. Its columns 0 and 2 are each
-                    // spanned over two rows.
+                    // One leading row is added before any data rows. Its columns 0 and 2 each span
+                    // that row alone, so the first data row keeps its serial number and vendor name.
                     FpSpread1.Sheets[0].RowCount = FpSpread1.Sheets[0].RowCount + 1;
-                    FpSpread1.Sheets[0].SpanModel.Add(FpSpread1.Sheets[0].RowCount - 1, 0, 2, 1);
-                    FpSpread1.Sheets[0].SpanModel.Add(FpSpread1.Sheets[0].RowCount - 1, 2, 2, 1);
+                    FpSpread1.Sheets[0].SpanModel.Add(FpSpread1.Sheets[0].RowCount - 1, 0, 1, 1);
+                    FpSpread1.Sheets[0].SpanModel.Add(FpSpread1.Sheets[0].RowCount - 1, 2, 1, 1);
              
                     int sno = 0;
 
