@@ -136,7 +136,8 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
         Assert.Equal("Apex Traders,Bharat Stores", page.Value("txt_vendorname"));
         page = await browser.PostBack(page, button: "btn_go");
         Assert.Equal("Please Select Order Code", page.Text("lbl_error"));
-        page = await browser.Tick(page, "cbl_oc", "Stationery");
+        page = await browser.Choose(page, "cb_oc");
+        Assert.Equal("Furniture,Paint,Stationery", page.Value("txtordercode"));
         page = await browser.PostBack(page, button: "btn_go");
         Assert.Equal("Please Select Item Name", page.Text("lbl_error"));
         page = await browser.Tick(page, "cbl_item", "Pen");
