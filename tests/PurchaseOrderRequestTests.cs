@@ -107,9 +107,11 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
         page = await browser.PostBack(page, button: "btn_approval");
         Assert.Equal("Purchase Order has Requested Successfully", page.Text("lbl_alert"));
         Assert.False(page.Shows("pop_purchaseitems"));
-        await browser.PostBack(await Picked(browser, "rdb_approval", item: "Paper"), button: "btn_approval");
-        Assert.Equal([$"{next}|1|1", $"{next + 1}|1|1"], site.Sql($"select Doc_Code, OrderCode, VendorCode from InsPO where Doc_Code in ('{next}','{next + 1}') order by Doc_Code"));
-        Assert.Equal([$"{next}|1", $"{next + 1}|2"], site.Sql($"select ReqFK, ItemCode from InsPOItem where ReqFK in ('{next}','{next + 1}') order by ReqFK"));
+        // Then Paper and Pen, two rows of one pop-up.
+        page = await browser.Tick(await Picked(browser, "rdb_approval", item: "Paper"), "cbl_item", "Pen");
+        await browser.PostBack(await browser.PostBack(page, button: "btn_go"), button: "btn_approval");
+        Assert.Equal([$"{next}|1|1", $"{next + 1}|1|1", $"{next + 2}|1|1"], site.Sql($"select Doc_Code, OrderCode, VendorCode from InsPO where cast(Doc_Code as integer) >= {next} order by cast(Doc_Code as integer)"));
+        Assert.Equal([$"{next}|1", $"{next + 1}|2", $"{next + 2}|1"], site.Sql($"select ReqFK, ItemCode from InsPOItem where cast(ReqFK as integer) >= {next} order by cast(ReqFK as integer)"));
     }
 
     [Fact]
@@ -117,10 +119,10 @@ public class PurchaseOrderRequestTests(RequestSite site) : IClassFixture<Request
     {
         Browser browser = await site.SignIn();
         site.Sql("update wounpvorder set ActiveStatus='1'");
-        WebPage page = await Picked(browser, "rdb_approval");
-        page = await browser.PostBack(page, button: "btn_reject");
+        WebPage page = await browser.Tick(await Picked(browser, "rdb_approval"), "cbl_oc", "Paint");
+        page = await browser.PostBack(await browser.PostBack(page, button: "btn_go"), button: "btn_reject");
         Assert.Equal("Purchase Order has Rejected Successfully", page.Text("lbl_alert"));
-        Assert.Equal(["0", "0"], site.Sql("select ActiveStatus from wounpvorder where Ind_Code='IND1'"));
+        Assert.Equal(["IND1|0", "IND1|0", "IND2|0"], site.Sql("select Ind_Code, ActiveStatus from wounpvorder"));
         site.Sql("update wounpvorder set ActiveStatus='1'");
     }
 
