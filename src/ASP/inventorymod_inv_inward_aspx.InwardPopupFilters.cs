@@ -1,12 +1,8 @@
+// Part of the compiled page class: the filters of the Inward Entry pop-up, div4 (vendor, orders,
+// items and dates) and dirdiv (the vendor and items of a direct inward).
 namespace ASP {
     
     
-    /// <summary>
-    /// inv_inward class.
-    /// </summary>
-    /// <remarks>
-    /// Auto-generated class.
-    /// </remarks>
     public partial class inventorymod_inv_inward_aspx : global::inv_inward, global::System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -1,3 +1,5 @@
+// The compiled page class of InventoryMod/inv_inward.aspx, in the files beside this one. Here:
+// the constructor, the head content and the Find filters, from the vendor picker to the store list.
 #pragma warning disable 1591
 
 namespace ASP {

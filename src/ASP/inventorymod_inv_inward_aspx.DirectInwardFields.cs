@@ -1,3 +1,5 @@
+// Part of the compiled page class: the fields and buttons of the direct inward pop-up, from the
+// discount to Ok and Exit.
 namespace ASP {
     
     

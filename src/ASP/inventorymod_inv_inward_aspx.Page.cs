@@ -1,3 +1,5 @@
+// Part of the compiled page class: the string resource, the quantity pop-up (popupqty), the main
+// content with the page's script, and the control tree.
 namespace ASP {
     using System;
     using System.Web;

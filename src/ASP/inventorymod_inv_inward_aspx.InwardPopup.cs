@@ -1,3 +1,5 @@
+// Part of the compiled page class: the Inward Entry pop-up (popwindow) with its grids, destination,
+// bill, staff and buttons, then the first fields of the direct inward pop-up.
 using System;
 using System.Web;
 using System.Web.Security;

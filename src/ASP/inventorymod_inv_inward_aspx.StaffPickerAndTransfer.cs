@@ -1,3 +1,5 @@
+// Part of the compiled page class: the staff picker pop-up (popupsscode1), the transfer to hostels
+// (Div1) and the fields of its quantity pop-up.
 namespace ASP
 {
     using System;

@@ -1,3 +1,5 @@
+// Part of the compiled page class: the direct inward pop-up (directinwardpop), then the fields of
+// the staff picker.
 namespace ASP {
     using System;
     using System.Web;

@@ -1,3 +1,5 @@
+// Part of the compiled page class: the Find panel (mdiv) with the mess and department lists, Go
+// and Add New, then the list grid FpSpread1 and the report row under it.
 using System;
 using System.Web;
 using System.Web.UI;
