@@ -396,7 +396,7 @@ namespace ASP {
         /// server code that reads ddl_searchby.SelectedValue will see "0" for a staff name search.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.ListItem __BuildControl__control18() {
+        private System.Web.UI.WebControls.ListItem BuildStaffNameItem() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "0";
@@ -409,9 +409,9 @@ namespace ASP {
         /// their order in the list.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control17(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+        private void BuildSearchByItems(System.Web.UI.WebControls.ListItemCollection __ctrl) {
             System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control18();
+            __ctrl1 = this.BuildStaffNameItem();
             __ctrl.Add(__ctrl1);
         }
         
@@ -429,7 +429,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(250D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.CssClass = " textbox1";
-            this.__BuildControl__control17(@__ctrl.Items);
+            this.BuildSearchByItems(@__ctrl.Items);
             return @__ctrl;
         }
         
@@ -550,7 +550,7 @@ namespace ASP {
         /// Builds the single sheet for the staff grid. The selection colour is RGB 0, 153, 204.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private FarPoint.Web.Spread.SheetView __BuildControl__control20() {
+        private FarPoint.Web.Spread.SheetView BuildFpstaffSheet() {
             FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.SheetView();
             @__ctrl.SheetName = "Sheet1";
@@ -563,9 +563,9 @@ namespace ASP {
         /// call.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control19(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
+        private void BuildFpstaffSheets(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
             FarPoint.Web.Spread.SheetView __ctrl1;
-            __ctrl1 = this.__BuildControl__control20();
+            __ctrl1 = this.BuildFpstaffSheet();
             __ctrl.Add(__ctrl1);
         }
         
@@ -582,7 +582,7 @@ namespace ASP {
             // The inline style fixes the height at 500 pixels with overflow auto, so long staff
             // lists scroll inside the grid and do not stretch the pop-up.
             @__ctrl.Attributes.Add("Style", "overflow: auto;\r\n                                    height: 500px; border: 0px solid #999999; border-radius: 5px; background-color: White;\r\n                                    box-shadow: 0px 0px 8px #999999;");
-            this.__BuildControl__control19(@__ctrl.Sheets);
+            this.BuildFpstaffSheets(@__ctrl.Sheets);
             return @__ctrl;
         }
         

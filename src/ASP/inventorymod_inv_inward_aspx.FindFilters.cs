@@ -182,7 +182,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControl__control2(global::System.Web.UI.Control @__ctrl) {
+        private void BuildUpp3Content(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             // The order within the template is text box, then panel, then extender. The extender
@@ -203,7 +203,7 @@ namespace ASP {
             // The content of the UpdatePanel is built from a template. Its controls are therefore
             // created when the panel instantiates the template, and the field assignments inside
             // the builders happen at that time.
-            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control2));
+            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildUpp3Content));
             @__ctrl.ID = "upp3";
             return @__ctrl;
         }
@@ -297,7 +297,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControl__control3(global::System.Web.UI.Control @__ctrl) {
+        private void BuildUpdatePanel3Content(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             @__parser.AddParsedSubObject(this.@__BuildControltxt_ords());
@@ -313,7 +313,7 @@ namespace ASP {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel3 = @__ctrl;
-            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control3));
+            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildUpdatePanel3Content));
             @__ctrl.ID = "UpdatePanel3";
             return @__ctrl;
         }
@@ -405,7 +405,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControl__control4(global::System.Web.UI.Control @__ctrl) {
+        private void BuildUpp1Content(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             @__parser.AddParsedSubObject(this.@__BuildControltxt_item());
@@ -421,7 +421,7 @@ namespace ASP {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.upp1 = @__ctrl;
-            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control4));
+            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildUpp1Content));
             @__ctrl.ID = "upp1";
             return @__ctrl;
         }
@@ -710,7 +710,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControl__control5(global::System.Web.UI.Control @__ctrl) {
+        private void BuildUpdatePanel5Content(global::System.Web.UI.Control @__ctrl) {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             @__parser.AddParsedSubObject(this.@__BuildControltxt_dirstorebase());
@@ -726,7 +726,7 @@ namespace ASP {
             global::System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel5 = @__ctrl;
-            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control5));
+            @__ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildUpdatePanel5Content));
             @__ctrl.ID = "UpdatePanel5";
             return @__ctrl;
         }

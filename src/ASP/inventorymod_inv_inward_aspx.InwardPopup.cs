@@ -52,13 +52,13 @@ namespace ASP
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private FarPoint.Web.Spread.SheetView __BuildControl__control14() {
+        private FarPoint.Web.Spread.SheetView BuildFpSpread2Sheet() {
             FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.SheetView();
             
             #line 209 "http://localhost:2700/New-Erp/inventorymod/inv_inward.aspx"
             // The grid holds exactly one sheet, which is added to FpSpread2 through
-            // __BuildControl__control13.
+            // BuildFpSpread2Sheets.
             @__ctrl.SheetName = "Sheet1";
             
             #line default
@@ -70,11 +70,11 @@ namespace ASP
         /// has its single sheet before the grid is placed in the popup.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control13(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
+        private void BuildFpSpread2Sheets(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
             FarPoint.Web.Spread.SheetView @__ctrl1;
             
             #line 208 "http://localhost:2700/New-Erp/inventorymod/inv_inward.aspx"
-            @__ctrl1 = this.__BuildControl__control14();
+            @__ctrl1 = this.BuildFpSpread2Sheet();
             
             #line default
             
@@ -133,7 +133,7 @@ namespace ASP
             #line 208 "http://localhost:2700/New-Erp/inventorymod/inv_inward.aspx"
             // Sheets are attached only after the border and style settings, so the grid's own
             // properties are already fixed when its sheet is added.
-            this.__BuildControl__control13(@__ctrl.Sheets);
+            this.BuildFpSpread2Sheets(@__ctrl.Sheets);
             
             #line default
             
@@ -147,7 +147,7 @@ namespace ASP
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private FarPoint.Web.Spread.SheetView __BuildControl__control16() {
+        private FarPoint.Web.Spread.SheetView BuildFpSpread4Sheet() {
             FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.SheetView();
             
@@ -159,11 +159,11 @@ namespace ASP
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control15(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
+        private void BuildFpSpread4Sheets(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
             FarPoint.Web.Spread.SheetView @__ctrl1;
             
             #line 213 "http://localhost:2700/New-Erp/inventorymod/inv_inward.aspx"
-            @__ctrl1 = this.__BuildControl__control16();
+            @__ctrl1 = this.BuildFpSpread4Sheet();
             
             #line default
             
@@ -213,7 +213,7 @@ namespace ASP
             #line default
             
             #line 213 "http://localhost:2700/New-Erp/inventorymod/inv_inward.aspx"
-            this.__BuildControl__control15(@__ctrl.Sheets);
+            this.BuildFpSpread4Sheets(@__ctrl.Sheets);
             
             #line default
             

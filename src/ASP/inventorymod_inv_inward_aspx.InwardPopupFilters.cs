@@ -136,7 +136,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control10(global::System.Web.UI.Control __ctrl) {
+        private void BuildUpdatePanel2Content(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             global::System.Web.UI.WebControls.TextBox txt_orders = this.__BuildControltxt_orders();
@@ -154,7 +154,7 @@ namespace ASP {
         private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel2() {
             global::System.Web.UI.UpdatePanel ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel2 = ctrl;
-            ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control10));
+            ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildUpdatePanel2Content));
             ctrl.ID = "UpdatePanel2";
             return ctrl;
         }
@@ -238,7 +238,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control11(global::System.Web.UI.Control __ctrl) {
+        private void BuildUpp2Content(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             global::System.Web.UI.WebControls.TextBox txt_item1 = this.__BuildControltxt_item1();
@@ -256,7 +256,7 @@ namespace ASP {
         private global::System.Web.UI.UpdatePanel __BuildControlupp2() {
             global::System.Web.UI.UpdatePanel ctrl = new global::System.Web.UI.UpdatePanel();
             this.upp2 = ctrl;
-            ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control11));
+            ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildUpp2Content));
             ctrl.ID = "upp2";
             return ctrl;
         }
@@ -509,7 +509,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control12(global::System.Web.UI.Control __ctrl) {
+        private void BuildUpdatePanel4Content(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             global::System.Web.UI.WebControls.TextBox txt_item2 = this.__BuildControltxt_item2();
@@ -527,7 +527,7 @@ namespace ASP {
         private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel4() {
             global::System.Web.UI.UpdatePanel ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatePanel4 = ctrl;
-            ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control12));
+            ctrl.ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildUpdatePanel4Content));
             ctrl.ID = "UpdatePanel4";
             return ctrl;
         }

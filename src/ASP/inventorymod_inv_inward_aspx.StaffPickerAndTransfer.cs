@@ -251,7 +251,7 @@ namespace ASP
         /// are built together here, so partial postbacks from the check boxes refresh all three.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control21(System.Web.UI.Control __ctrl) {
+        private void BuildUpdatePanel1Content(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
             System.Web.UI.WebControls.TextBox __ctrl1;
@@ -276,7 +276,7 @@ namespace ASP
             // The template is built when the UpdatePanel instantiates its content. txt_hostel1,
             // panelhostel and cbl_hostel1 are therefore only assigned after that point, not when
             // this method returns.
-            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.__BuildControl__control21);
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(this.BuildUpdatePanel1Content);
             @__ctrl.ID = "UpdatePanel1";
             return @__ctrl;
         }
@@ -309,7 +309,7 @@ namespace ASP
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private FarPoint.Web.Spread.SheetView __BuildControl__control23() {
+        private FarPoint.Web.Spread.SheetView BuildFpSpread3Sheet() {
             FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.SheetView();
             @__ctrl.SheetName = "Sheet1";
@@ -321,9 +321,9 @@ namespace ASP
         /// this single sheet.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control22(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
+        private void BuildFpSpread3Sheets(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
             FarPoint.Web.Spread.SheetView __ctrl1;
-            __ctrl1 = this.__BuildControl__control23();
+            __ctrl1 = this.BuildFpSpread3Sheet();
             __ctrl.Add(__ctrl1);
         }
         
@@ -338,7 +338,7 @@ namespace ASP
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "overflow: auto; height: 350px; background-color: White;\r\n                            border-radius: 10px;");
-            this.__BuildControl__control22(@__ctrl.Sheets);
+            this.BuildFpSpread3Sheets(@__ctrl.Sheets);
             @__ctrl.CellClick += new FarPoint.Web.Spread.SpreadCommandEventHandler(this.Cell_Click);
             // The PreRender handler runs after all postback events, so changes made there affect
             // the final rendered grid.
