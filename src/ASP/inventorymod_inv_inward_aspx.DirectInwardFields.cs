@@ -58,7 +58,7 @@ namespace ASP {
             // TargetControlID must match the textbox ID string exactly. If txtpop1dia is renamed,
             // the filter no longer finds its target.
             ctrl.TargetControlID = "txtpop1dia";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 3)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
             // ValidChars adds the dot to the characters the filter type already allows, so decimal
             // amounts can be typed. More than one dot is not blocked, for example "1.2.3".
             ctrl.ValidChars = ".";
@@ -110,7 +110,7 @@ namespace ASP {
             ctrl.ID = "FilteredTextBoxExtender14";
             // This filter targets the hidden txtpop1dis box, not the visible txtpop1dia.
             ctrl.TargetControlID = "txtpop1dis";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 3)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
             ctrl.ValidChars = ".";
             return ctrl;
         }
@@ -135,7 +135,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this);
             ctrl.ID = "FilteredTextBoxExtender5";
             ctrl.TargetControlID = "txt_sailingprice";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 3)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
             ctrl.ValidChars = ".";
             return ctrl;
         }
@@ -169,7 +169,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this);
             ctrl.ID = "FilteredTextBoxExtender10";
             ctrl.TargetControlID = "txtpop1tax";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 3)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
             ctrl.ValidChars = ".";
             return ctrl;
         }
@@ -205,7 +205,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this);
             ctrl.ID = "FilteredTextBoxExtender15";
             ctrl.TargetControlID = "txtpop1exetax";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 3)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
             ctrl.ValidChars = ".";
             return ctrl;
         }
@@ -240,7 +240,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this);
             ctrl.ID = "FilteredTextBoxExtender11";
             ctrl.TargetControlID = "txtpop1educess";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 3)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
             ctrl.ValidChars = ".";
             return ctrl;
         }
@@ -273,7 +273,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this);
             ctrl.ID = "FilteredTextBoxExtender16";
             ctrl.TargetControlID = "txtpop1higher";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 3)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
             ctrl.ValidChars = ".";
             return ctrl;
         }
@@ -309,7 +309,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this);
             ctrl.ID = "FilteredTextBoxExtender12";
             ctrl.TargetControlID = "txtpop1otherchar";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 3)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
             ctrl.ValidChars = ".";
             return ctrl;
         }
@@ -348,7 +348,7 @@ namespace ASP {
             ctrl.TargetControlID = "txtpop1des";
             // Filter type 13 with a space in ValidChars governs the description box. The same
             // combination is used for the brand and staff boxes.
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 13)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
             ctrl.ValidChars = " ";
             return ctrl;
         }
@@ -401,7 +401,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this);
             ctrl.ID = "FilteredTextBoxExtender19";
             ctrl.TargetControlID = "txt_brandname";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 13)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
             ctrl.ValidChars = " ";
             return ctrl;
         }
@@ -538,7 +538,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this);
             ctrl.ID = "FilteredTextBoxExtender6";
             ctrl.TargetControlID = "txt_upstaff";
-            ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 13)));
+            ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
             // Besides the filter type, the staff name also allows space, dot and @.
             ctrl.ValidChars = " .@";
             return ctrl;

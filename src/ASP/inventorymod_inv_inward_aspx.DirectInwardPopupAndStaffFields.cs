@@ -32,7 +32,7 @@ namespace ASP {
             // sets this div to visible on a postback.
             @__ctrl.Visible = false;
             @__ctrl.Attributes.Add("class", "popupstyle popupheight");
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             // Children render in the order they are added. The literal strings between controls
             // carry the table rows and cells, so moving or dropping any AddParsedSubObject call
             // breaks the table structure around it, not only that one field.

@@ -52,7 +52,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             // The content placeholder receives only a line break, so it adds no controls to the
             // master page region.
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
@@ -79,7 +79,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             // The skin is applied before the explicit properties are set, so the values assigned
             // below override anything the theme supplies.
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_header";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: green;");
             @__ctrl.Text = "Inward Entry";
@@ -92,7 +92,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbl_vendor = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_vendor";
             @__ctrl.Text = "Vendor";
             return @__ctrl;
@@ -104,7 +104,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txt_vendor = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_vendor";
             @__ctrl.CssClass = "textbox textbox1 txtheight3";
             // The text box starts with the literal "--Select--". That text is posted back like any
@@ -118,7 +118,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.cb_vendor = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_vendor";
             @__ctrl.Text = "Select All";
             // Select All posts back immediately so the server can check or clear every vendor in
@@ -133,7 +133,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.cbl_vendor = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbl_vendor";
             // Every single tick in the vendor list causes a postback. Because the list sits inside
             // an UpdatePanel, the postback is partial and only that panel is redrawn.
@@ -148,11 +148,11 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.p2 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "p2";
             @__ctrl.CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 250px; width: 150px;");
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
             @__parser.AddParsedSubObject(this.@__BuildControlcb_vendor());
             // Literal whitespace between controls only affects the rendered markup. Removing it
@@ -169,7 +169,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender2 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender2";
             // The extender finds the text box and the panel by ID within the same content
             // template. TargetControlID and PopupControlID must stay equal to the IDs of
@@ -183,7 +183,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void BuildUpp3Content(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             // The order within the template is text box, then panel, then extender. The extender
             // is added after both of the controls it refers to.
@@ -213,7 +213,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbl_ords = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_ords";
             @__ctrl.Text = "Orders";
             return @__ctrl;
@@ -225,7 +225,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txt_ords = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_ords";
             @__ctrl.CssClass = "textbox textbox1 txtheight3";
             @__ctrl.Text = "--Select--";
@@ -237,7 +237,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.cb_ords = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_ords";
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
@@ -252,7 +252,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.cbl_ords = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbl_ords";
             // Ticking an order posts back at once, so the handler can react to each change rather
             // than waiting for a submit.
@@ -267,11 +267,11 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.pords = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "pords";
             @__ctrl.CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 250px;\r\n                                            width: 150px;");
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
             @__parser.AddParsedSubObject(this.@__BuildControlcb_ords());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
@@ -286,7 +286,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender6 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender6";
             // The extender must keep txt_ords and pords as its target and popup IDs, the same
             // pairing rule as for vendors.
@@ -298,7 +298,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void BuildUpdatePanel3Content(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             @__parser.AddParsedSubObject(this.@__BuildControltxt_ords());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
@@ -323,7 +323,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbl_itm = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_itm";
             @__ctrl.Text = "Items";
             return @__ctrl;
@@ -335,7 +335,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txt_item = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_item";
             @__ctrl.CssClass = "textbox textbox1 txtheight3";
             @__ctrl.Text = "--Select--";
@@ -347,7 +347,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.cb_item = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_item";
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
@@ -360,7 +360,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.Cbl_item = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Cbl_item";
             @__ctrl.AutoPostBack = true;
             // The item list posts back on each change. Its ID starts with a capital C, so any
@@ -375,11 +375,11 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.Panel4 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Panel4";
             @__ctrl.CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 250px;\r\n                                            width: 150px;");
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
             @__parser.AddParsedSubObject(this.@__BuildControlcb_item());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
@@ -394,7 +394,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender4 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender4";
             // Item popups pair txt_item with Panel4. Both IDs must stay in step with the control
             // IDs set in the builders.
@@ -406,7 +406,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void BuildUpp1Content(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             @__parser.AddParsedSubObject(this.@__BuildControltxt_item());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
@@ -431,7 +431,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbl_fromdate = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_fromdate";
             @__ctrl.Text = "From Date";
             @__ctrl.Visible = false;
@@ -443,7 +443,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txt_fromdate = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_fromdate";
             // The 80 pixel width is set in pixels and renders as an inline width in addition to
             // the textbox classes.
@@ -460,7 +460,7 @@ namespace ASP {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender1 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "CalendarExtender1";
             // TargetControlID is resolved by ID within the same naming container, so it must stay
             // equal to the ID of the from-date text box. While that text box is hidden it is not
@@ -479,7 +479,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbl_todate = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_todate";
             @__ctrl.Text = "To Date";
             @__ctrl.Visible = false;
@@ -491,7 +491,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txt_todate = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_todate";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(80D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.CssClass = "textbox textbox1";
@@ -504,7 +504,7 @@ namespace ASP {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.CalendarExtender();
             this.caltodate = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "caltodate";
             // This calendar must keep pointing at txt_todate. Both calendars use the same format,
             // so the two date boxes can be compared after parsing.
@@ -518,7 +518,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
             this.rdb_yettorec = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_yettorec";
             // The displayed wording "Yet to Received" is the button text as it stands. Code that
             // compares against this text must match it exactly.
@@ -541,7 +541,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
             this.rdb_received = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_received";
             @__ctrl.Text = "Received";
             @__ctrl.Visible = false;
@@ -556,7 +556,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
             this.rdb_reject = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_reject";
             @__ctrl.Text = "Rejected";
             @__ctrl.GroupName = "grdo";
@@ -571,7 +571,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.cb_direct = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_direct";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: 10px;");
             @__ctrl.Text = "Direct Inward";
@@ -587,7 +587,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
             this.rdb_dirstore = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_dirstore";
             @__ctrl.Text = "Store";
             // Store, Mess and Department post back as soon as their checked state changes. Each
@@ -607,7 +607,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
             this.rdb_dirmess = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_dirmess";
             @__ctrl.Text = "Mess";
             @__ctrl.Visible = true;
@@ -622,7 +622,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
             this.rdb_dirdept = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "rdb_dirdept";
             @__ctrl.Text = "Department";
             @__ctrl.GroupName = "grdo1";
@@ -638,7 +638,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txt_dirstorebase = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_dirstorebase";
             @__ctrl.CssClass = "textbox textbox1 txtheight3";
             @__ctrl.Text = "--Select--";
@@ -650,7 +650,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.cb_dirstorebase = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_dirstorebase";
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
@@ -666,7 +666,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.cbl_dirstorebase = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbl_dirstorebase";
             // Each tick in the store list posts back within UpdatePanel5.
             @__ctrl.AutoPostBack = true;
@@ -680,11 +680,11 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.dirp1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "dirp1";
             @__ctrl.CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 250px;\r\n                                                    width: 150px;");
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
             @__parser.AddParsedSubObject(this.@__BuildControlcb_dirstorebase());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
@@ -699,7 +699,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.PopupContro = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupContro";
             // This extender, named PopupContro, links txt_dirstorebase to dirp1. Its ID is used as
             // it stands.
@@ -711,7 +711,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void BuildUpdatePanel5Content(global::System.Web.UI.Control @__ctrl) {
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             @__parser.AddParsedSubObject(this.@__BuildControltxt_dirstorebase());
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));

@@ -114,7 +114,7 @@ namespace ASP
             popup.TemplateControl = this;
             popup.ApplyStyleSheetSkin(this);
             popup.ID = "sd";
-            ((ExtenderControl)popup).TargetControlID = "txt_dirmessbase";
+            popup.TargetControlID = "txt_dirmessbase";
             popup.PopupControlID = "dirp2";
             popup.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
             return popup;
@@ -234,7 +234,7 @@ namespace ASP
             popup.TemplateControl = this;
             popup.ApplyStyleSheetSkin(this);
             popup.ID = "PopupControlExtender8";
-            ((ExtenderControl)popup).TargetControlID = "txt_dirdepartbase";
+            popup.TargetControlID = "txt_dirdepartbase";
             popup.PopupControlID = "Panel1";
             popup.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
             return popup;

@@ -258,7 +258,7 @@ namespace ASP
             @__ctrl.Visible = false;
             
             #line default
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             
             #line 216 "http://localhost:2700/New-Erp/inventorymod/inv_inward.aspx"
             // Whitespace literals keep the rendered markup identical to the page layout. They
@@ -963,7 +963,7 @@ namespace ASP
             @__ctrl.Visible = false;
             
             #line default
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             
             #line 236 "http://localhost:2700/New-Erp/inventorymod/inv_inward.aspx"
             // The static table markup is split into literals around each child control. Child
@@ -1138,7 +1138,7 @@ namespace ASP
             @__ctrl.Attributes["class"] = "popupstyle popupheight1";
             
             #line default
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             
             #line 202 "http://localhost:2700/New-Erp/inventorymod/inv_inward.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));

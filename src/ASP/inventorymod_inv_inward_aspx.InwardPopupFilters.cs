@@ -111,7 +111,7 @@ namespace ASP {
             ctrl.ID = "porders";
             ctrl.CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "height: 250px;\r\n                                                    width: 200px;");
-            global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(ctrl));
+            global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
             global::System.Web.UI.WebControls.CheckBox cb_orders = this.__BuildControlcb_orders();
             parserAccessor.AddParsedSubObject(cb_orders);
@@ -137,7 +137,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void BuildUpdatePanel2Content(global::System.Web.UI.Control __ctrl) {
-            global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor parserAccessor = __ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             global::System.Web.UI.WebControls.TextBox txt_orders = this.__BuildControltxt_orders();
             parserAccessor.AddParsedSubObject(txt_orders);
@@ -213,7 +213,7 @@ namespace ASP {
             ctrl.ID = "p1";
             ctrl.CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "height: 250px; width: 200px;");
-            global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(ctrl));
+            global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
             global::System.Web.UI.WebControls.CheckBox cb_items1 = this.__BuildControlcb_items1();
             parserAccessor.AddParsedSubObject(cb_items1);
@@ -239,7 +239,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void BuildUpp2Content(global::System.Web.UI.Control __ctrl) {
-            global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor parserAccessor = __ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             global::System.Web.UI.WebControls.TextBox txt_item1 = this.__BuildControltxt_item1();
             parserAccessor.AddParsedSubObject(txt_item1);
@@ -346,7 +346,7 @@ namespace ASP {
             this.div4 = ctrl;
             ctrl.ID = "div4";
             ctrl.Visible = false;
-            global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(ctrl));
+            global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            <table class=\"maintablestyle\" style=\"width: 900px;\">\r\n                                <tr>\r\n                                    <td>\r\n                         " +
                         "               "));
             global::System.Web.UI.WebControls.Label lbl_vendor1 = this.__BuildControllbl_vendor1();
@@ -484,7 +484,7 @@ namespace ASP {
             ctrl.ID = "Panel2";
             ctrl.CssClass = "multxtpanel";
             ((global::System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "height: 250px;\r\n                                                    width: 185px;");
-            global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(ctrl));
+            global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
             global::System.Web.UI.WebControls.CheckBox cb_dir = this.__BuildControlcb_dir();
             parserAccessor.AddParsedSubObject(cb_dir);
@@ -510,7 +510,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void BuildUpdatePanel4Content(global::System.Web.UI.Control __ctrl) {
-            global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.IParserAccessor parserAccessor = __ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             global::System.Web.UI.WebControls.TextBox txt_item2 = this.__BuildControltxt_item2();
             parserAccessor.AddParsedSubObject(txt_item2);
@@ -551,7 +551,7 @@ namespace ASP {
             this.dirdiv = ctrl;
             ctrl.ID = "dirdiv";
             ctrl.Visible = false;
-            global::System.Web.UI.IParserAccessor parserAccessor = ((global::System.Web.UI.IParserAccessor)(ctrl));
+            global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            <table class=\"maintablestyle\" style=\"width: 550px;\">\r\n                                <tr>\r\n                                    <td>\r\n                         " +
                         "               "));
             global::System.Web.UI.WebControls.Label lbl_vendor2 = this.__BuildControllbl_vendor2();

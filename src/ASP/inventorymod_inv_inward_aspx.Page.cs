@@ -35,7 +35,7 @@ namespace ASP {
             @__ctrl.ID = "popupqty";
             @__ctrl.Visible = false;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight");
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             string nextRow = "\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>\r\n                                ";
             string nextCell = "\r\n                            </td>\r\n                            <td>\r\n                                ";
             string sameCell = "\r\n                                ";
@@ -72,7 +72,7 @@ namespace ASP {
         /// <summary>The content of the master page's MainContent place holder.</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
             @__parser.AddParsedSubObject(this.@__BuildControlScriptManager1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <br />\r\n    <center>\r\n        "));

@@ -32,7 +32,7 @@ namespace ASP
             @__ctrl.ID = "popupsscode1";
             @__ctrl.Visible = false;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight");
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             System.Web.UI.WebControls.ImageButton __ctrl1;
             __ctrl1 = this.__BuildControlImageButton3();
@@ -216,7 +216,7 @@ namespace ASP
             @__ctrl.BorderColor = System.Drawing.Color.Black;
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "overflow: auto; height: 250px;\r\n                                                width: 200px;");
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
             System.Web.UI.WebControls.CheckBox __ctrl1;
             __ctrl1 = this.__BuildControlcb_hostel1();
@@ -252,7 +252,7 @@ namespace ASP
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void BuildUpdatePanel1Content(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor @__parser = __ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
             System.Web.UI.WebControls.TextBox __ctrl1;
             __ctrl1 = this.__BuildControltxt_hostel1();
@@ -383,7 +383,7 @@ namespace ASP
             this.div2 = @__ctrl;
             @__ctrl.ID = "div2";
             @__ctrl.Visible = false;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
             System.Web.UI.WebControls.Button __ctrl1;
             __ctrl1 = this.__BuildControlbtn_transfer();
@@ -409,7 +409,7 @@ namespace ASP
             @__ctrl.ID = "Div1";
             @__ctrl.Visible = false;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             System.Web.UI.WebControls.ImageButton __ctrl1;
             __ctrl1 = this.__BuildControlimgbtn_close();
@@ -649,7 +649,7 @@ namespace ASP
             this.div3 = @__ctrl;
             @__ctrl.ID = "div3";
             @__ctrl.Visible = false;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
             System.Web.UI.WebControls.Button __ctrl1;
             __ctrl1 = this.__BuildControlbtn_newadd3();
