@@ -113,11 +113,9 @@ namespace ASP {
             ((global::System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "height: 250px;\r\n                                                    width: 200px;");
             global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
-            global::System.Web.UI.WebControls.CheckBox cb_orders = this.__BuildControlcb_orders();
-            parserAccessor.AddParsedSubObject(cb_orders);
+            parserAccessor.AddParsedSubObject(this.__BuildControlcb_orders());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
-            global::System.Web.UI.WebControls.CheckBoxList cbl_orders = this.__BuildControlcbl_orders();
-            parserAccessor.AddParsedSubObject(cbl_orders);
+            parserAccessor.AddParsedSubObject(this.__BuildControlcbl_orders());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             return ctrl;
         }
@@ -139,14 +137,11 @@ namespace ASP {
         private void BuildUpdatePanel2Content(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor parserAccessor = __ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::System.Web.UI.WebControls.TextBox txt_orders = this.__BuildControltxt_orders();
-            parserAccessor.AddParsedSubObject(txt_orders);
+            parserAccessor.AddParsedSubObject(this.__BuildControltxt_orders());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::System.Web.UI.WebControls.Panel porders = this.__BuildControlporders();
-            parserAccessor.AddParsedSubObject(porders);
+            parserAccessor.AddParsedSubObject(this.__BuildControlporders());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::AjaxControlToolkit.PopupControlExtender PopupControlExtender5 = this.__BuildControlPopupControlExtender5();
-            parserAccessor.AddParsedSubObject(PopupControlExtender5);
+            parserAccessor.AddParsedSubObject(this.__BuildControlPopupControlExtender5());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
         }
         
@@ -215,11 +210,9 @@ namespace ASP {
             ((global::System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "height: 250px; width: 200px;");
             global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
-            global::System.Web.UI.WebControls.CheckBox cb_items1 = this.__BuildControlcb_items1();
-            parserAccessor.AddParsedSubObject(cb_items1);
+            parserAccessor.AddParsedSubObject(this.__BuildControlcb_items1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
-            global::System.Web.UI.WebControls.CheckBoxList cbl_items1 = this.__BuildControlcbl_items1();
-            parserAccessor.AddParsedSubObject(cbl_items1);
+            parserAccessor.AddParsedSubObject(this.__BuildControlcbl_items1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             return ctrl;
         }
@@ -241,14 +234,11 @@ namespace ASP {
         private void BuildUpp2Content(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor parserAccessor = __ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::System.Web.UI.WebControls.TextBox txt_item1 = this.__BuildControltxt_item1();
-            parserAccessor.AddParsedSubObject(txt_item1);
+            parserAccessor.AddParsedSubObject(this.__BuildControltxt_item1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::System.Web.UI.WebControls.Panel p1 = this.__BuildControlp1();
-            parserAccessor.AddParsedSubObject(p1);
+            parserAccessor.AddParsedSubObject(this.__BuildControlp1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::AjaxControlToolkit.PopupControlExtender PopupControlExtender1 = this.__BuildControlPopupControlExtender1();
-            parserAccessor.AddParsedSubObject(PopupControlExtender1);
+            parserAccessor.AddParsedSubObject(this.__BuildControlPopupControlExtender1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
         }
         
@@ -349,55 +339,42 @@ namespace ASP {
             global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            <table class=\"maintablestyle\" style=\"width: 900px;\">\r\n                                <tr>\r\n                                    <td>\r\n                         " +
                         "               "));
-            global::System.Web.UI.WebControls.Label lbl_vendor1 = this.__BuildControllbl_vendor1();
-            parserAccessor.AddParsedSubObject(lbl_vendor1);
+            parserAccessor.AddParsedSubObject(this.__BuildControllbl_vendor1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                           " +
                         "             "));
-            global::System.Web.UI.WebControls.DropDownList ddl_vendor1 = this.__BuildControlddl_vendor1();
-            parserAccessor.AddParsedSubObject(ddl_vendor1);
+            parserAccessor.AddParsedSubObject(this.__BuildControlddl_vendor1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        \r\n                                    </td>\r\n                      " +
                         "              <td>\r\n                                        "));
-            global::System.Web.UI.WebControls.Label lbl_orders = this.__BuildControllbl_orders();
-            parserAccessor.AddParsedSubObject(lbl_orders);
+            parserAccessor.AddParsedSubObject(this.__BuildControllbl_orders());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n              " +
                         "                          "));
-            global::System.Web.UI.UpdatePanel UpdatePanel2 = this.__BuildControlUpdatePanel2();
-            parserAccessor.AddParsedSubObject(UpdatePanel2);
+            parserAccessor.AddParsedSubObject(this.__BuildControlUpdatePanel2());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                    " +
                         "                <td>\r\n                                        "));
-            global::System.Web.UI.WebControls.Label lbl_item1 = this.__BuildControllbl_item1();
-            parserAccessor.AddParsedSubObject(lbl_item1);
+            parserAccessor.AddParsedSubObject(this.__BuildControllbl_item1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                             " +
                         "       <td>\r\n                                        "));
-            global::System.Web.UI.UpdatePanel upp2 = this.__BuildControlupp2();
-            parserAccessor.AddParsedSubObject(upp2);
+            parserAccessor.AddParsedSubObject(this.__BuildControlupp2());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                  " +
                         "              </tr>\r\n                                <tr>\r\n                                    <td>\r\n               " +
                         "                         "));
-            global::System.Web.UI.WebControls.Label lbl_fromdate1 = this.__BuildControllbl_fromdate1();
-            parserAccessor.AddParsedSubObject(lbl_fromdate1);
+            parserAccessor.AddParsedSubObject(this.__BuildControllbl_fromdate1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                        " +
                         "            <td>\r\n                                        "));
-            global::System.Web.UI.WebControls.TextBox txt_fromdate1 = this.__BuildControltxt_fromdate1();
-            parserAccessor.AddParsedSubObject(txt_fromdate1);
+            parserAccessor.AddParsedSubObject(this.__BuildControltxt_fromdate1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
-            global::AjaxControlToolkit.CalendarExtender CalendarExtender2 = this.__BuildControlCalendarExtender2();
-            parserAccessor.AddParsedSubObject(CalendarExtender2);
+            parserAccessor.AddParsedSubObject(this.__BuildControlCalendarExtender2());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                   " +
                         "                 <td>\r\n                                        "));
-            global::System.Web.UI.WebControls.Label lbl_todate1 = this.__BuildControllbl_todate1();
-            parserAccessor.AddParsedSubObject(lbl_todate1);
+            parserAccessor.AddParsedSubObject(this.__BuildControllbl_todate1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                      " +
                         "              <td>\r\n                                        "));
-            global::System.Web.UI.WebControls.TextBox txt_todate1 = this.__BuildControltxt_todate1();
-            parserAccessor.AddParsedSubObject(txt_todate1);
+            parserAccessor.AddParsedSubObject(this.__BuildControltxt_todate1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
-            global::AjaxControlToolkit.CalendarExtender CalendarExtender3 = this.__BuildControlCalendarExtender3();
-            parserAccessor.AddParsedSubObject(CalendarExtender3);
+            parserAccessor.AddParsedSubObject(this.__BuildControlCalendarExtender3());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                   " +
                         "                 <td>\r\n                                        "));
-            global::System.Web.UI.WebControls.Button btn_go1 = this.__BuildControlbtn_go1();
-            parserAccessor.AddParsedSubObject(btn_go1);
+            parserAccessor.AddParsedSubObject(this.__BuildControlbtn_go1());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                  " +
                         "              </tr>\r\n                            </table>\r\n                        "));
             return ctrl;
@@ -486,11 +463,9 @@ namespace ASP {
             ((global::System.Web.UI.IAttributeAccessor)(ctrl)).SetAttribute("Style", "height: 250px;\r\n                                                    width: 185px;");
             global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
-            global::System.Web.UI.WebControls.CheckBox cb_dir = this.__BuildControlcb_dir();
-            parserAccessor.AddParsedSubObject(cb_dir);
+            parserAccessor.AddParsedSubObject(this.__BuildControlcb_dir());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    "));
-            global::System.Web.UI.WebControls.CheckBoxList cbl_dir = this.__BuildControlcbl_dir();
-            parserAccessor.AddParsedSubObject(cbl_dir);
+            parserAccessor.AddParsedSubObject(this.__BuildControlcbl_dir());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
             return ctrl;
         }
@@ -512,14 +487,11 @@ namespace ASP {
         private void BuildUpdatePanel4Content(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor parserAccessor = __ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::System.Web.UI.WebControls.TextBox txt_item2 = this.__BuildControltxt_item2();
-            parserAccessor.AddParsedSubObject(txt_item2);
+            parserAccessor.AddParsedSubObject(this.__BuildControltxt_item2());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::System.Web.UI.WebControls.Panel Panel2 = this.__BuildControlPanel2();
-            parserAccessor.AddParsedSubObject(Panel2);
+            parserAccessor.AddParsedSubObject(this.__BuildControlPanel2());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                "));
-            global::AjaxControlToolkit.PopupControlExtender PopupControlExtender7 = this.__BuildControlPopupControlExtender7();
-            parserAccessor.AddParsedSubObject(PopupControlExtender7);
+            parserAccessor.AddParsedSubObject(this.__BuildControlPopupControlExtender7());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
         }
         
@@ -554,24 +526,19 @@ namespace ASP {
             global::System.Web.UI.IParserAccessor parserAccessor = ctrl;
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                            <table class=\"maintablestyle\" style=\"width: 550px;\">\r\n                                <tr>\r\n                                    <td>\r\n                         " +
                         "               "));
-            global::System.Web.UI.WebControls.Label lbl_vendor2 = this.__BuildControllbl_vendor2();
-            parserAccessor.AddParsedSubObject(lbl_vendor2);
+            parserAccessor.AddParsedSubObject(this.__BuildControllbl_vendor2());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                           " +
                         "             "));
-            global::System.Web.UI.WebControls.DropDownList ddl_vendor2 = this.__BuildControlddl_vendor2();
-            parserAccessor.AddParsedSubObject(ddl_vendor2);
+            parserAccessor.AddParsedSubObject(this.__BuildControlddl_vendor2());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                         " +
                         "           <td>\r\n                                        "));
-            global::System.Web.UI.WebControls.Label lbl_item2 = this.__BuildControllbl_item2();
-            parserAccessor.AddParsedSubObject(lbl_item2);
+            parserAccessor.AddParsedSubObject(this.__BuildControllbl_item2());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                       " +
                         "             <td>\r\n                                        "));
-            global::System.Web.UI.UpdatePanel UpdatePanel4 = this.__BuildControlUpdatePanel4();
-            parserAccessor.AddParsedSubObject(UpdatePanel4);
+            parserAccessor.AddParsedSubObject(this.__BuildControlUpdatePanel4());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                       " +
                         "             <td>\r\n                                        "));
-            global::System.Web.UI.WebControls.Button btn_dir = this.__BuildControlbtn_dir();
-            parserAccessor.AddParsedSubObject(btn_dir);
+            parserAccessor.AddParsedSubObject(this.__BuildControlbtn_dir());
             parserAccessor.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                  " +
                         "              </tr>\r\n                            </table>\r\n                        "));
             return ctrl;

@@ -34,80 +34,46 @@ namespace ASP
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight");
             System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
-            System.Web.UI.WebControls.ImageButton __ctrl1;
-            __ctrl1 = this.__BuildControlImageButton3();
-            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControlImageButton3());
             // The offset and length select a block of static markup from the page's resource. They
             // must match that resource exactly, or the wrong HTML is emitted around the label.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(11852, 318, true));
-            System.Web.UI.WebControls.Label __ctrl2;
-            __ctrl2 = this.__BuildControllbl_selectstaffcode();
-            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(this.__BuildControllbl_selectstaffcode());
             // This is a second static block. Its offset starts where the previous one ends (11852
             // + 318 = 12170).
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12170, 302, true));
-            System.Web.UI.WebControls.Label __ctrl3;
-            __ctrl3 = this.__BuildControllbl_college();
-            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(this.__BuildControllbl_college());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-            System.Web.UI.WebControls.DropDownList __ctrl4;
-            __ctrl4 = this.__BuildControlddl_college();
-            @__parser.AddParsedSubObject(__ctrl4);
+            @__parser.AddParsedSubObject(this.__BuildControlddl_college());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-            System.Web.UI.WebControls.Label __ctrl5;
-            __ctrl5 = this.__BuildControllbl_department();
-            @__parser.AddParsedSubObject(__ctrl5);
+            @__parser.AddParsedSubObject(this.__BuildControllbl_department());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            System.Web.UI.WebControls.DropDownList __ctrl6;
-            __ctrl6 = this.__BuildControlddl_department();
-            @__parser.AddParsedSubObject(__ctrl6);
+            @__parser.AddParsedSubObject(this.__BuildControlddl_department());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                                <tr>\r\n                                    <td>\r\n                                        "));
-            System.Web.UI.WebControls.Label __ctrl7;
-            __ctrl7 = this.__BuildControllbl_searchby();
-            @__parser.AddParsedSubObject(__ctrl7);
+            @__parser.AddParsedSubObject(this.__BuildControllbl_searchby());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-            System.Web.UI.WebControls.DropDownList __ctrl8;
-            __ctrl8 = this.__BuildControlddl_searchby();
-            @__parser.AddParsedSubObject(__ctrl8);
+            @__parser.AddParsedSubObject(this.__BuildControlddl_searchby());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
-            System.Web.UI.WebControls.TextBox __ctrl9;
-            __ctrl9 = this.__BuildControltxt_searchby();
-            @__parser.AddParsedSubObject(__ctrl9);
+            @__parser.AddParsedSubObject(this.__BuildControltxt_searchby());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            AjaxControlToolkit.AutoCompleteExtender __ctrl10;
             // This is attached to txt_searchby, which is built just above. It must stay in the
             // same naming container for its target ID to resolve.
-            __ctrl10 = this.__BuildControlAutoCompleteExtender3();
-            @__parser.AddParsedSubObject(__ctrl10);
+            @__parser.AddParsedSubObject(this.__BuildControlAutoCompleteExtender3());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
-            System.Web.UI.WebControls.Button __ctrl11;
-            __ctrl11 = this.__BuildControlbtn_go2();
-            @__parser.AddParsedSubObject(__ctrl11);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_go2());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                            <br>\r\n                            <center>\r\n                                "));
-            System.Web.UI.WebControls.Label __ctrl12;
-            __ctrl12 = this.__BuildControlerr();
-            @__parser.AddParsedSubObject(__ctrl12);
+            @__parser.AddParsedSubObject(this.__BuildControlerr());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </center>\r\n                            <div style=\"width: 689px;\">\r\n                                <p align=\"right\">\r\n                                    "));
-            System.Web.UI.WebControls.Label __ctrl13;
-            __ctrl13 = this.__BuildControllbl_errorsearch();
-            @__parser.AddParsedSubObject(__ctrl13);
+            @__parser.AddParsedSubObject(this.__BuildControllbl_errorsearch());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </p>\r\n                                <p align=\"right\">\r\n                                    "));
-            System.Web.UI.WebControls.Label __ctrl14;
-            __ctrl14 = this.__BuildControllbl_errorsearch1();
-            @__parser.AddParsedSubObject(__ctrl14);
+            @__parser.AddParsedSubObject(this.__BuildControllbl_errorsearch1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </p>\r\n                                "));
-            FarPoint.Web.Spread.FpSpread __ctrl15;
             // Fpstaff is added after the error labels, so those messages render above the grid.
-            __ctrl15 = this.__BuildControlFpstaff();
-            @__parser.AddParsedSubObject(__ctrl15);
+            @__parser.AddParsedSubObject(this.__BuildControlFpstaff());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </div>\r\n                            <br />\r\n                            <center>\r\n                                <div>\r\n                                    "));
-            System.Web.UI.WebControls.Button __ctrl16;
-            __ctrl16 = this.__BuildControlbtn_save1();
-            @__parser.AddParsedSubObject(__ctrl16);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_save1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
-            System.Web.UI.WebControls.Button __ctrl17;
-            __ctrl17 = this.__BuildControlbtn_exit2();
-            @__parser.AddParsedSubObject(__ctrl17);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_exit2());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </div>\r\n                            </center>\r\n                        </center>\r\n                    </div>\r\n                </div>\r\n            "));
             return @__ctrl;
         }
@@ -218,13 +184,9 @@ namespace ASP
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "overflow: auto; height: 250px;\r\n                                                width: 200px;");
             System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-            System.Web.UI.WebControls.CheckBox __ctrl1;
-            __ctrl1 = this.__BuildControlcb_hostel1();
-            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControlcb_hostel1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
-            System.Web.UI.WebControls.CheckBoxList __ctrl2;
-            __ctrl2 = this.__BuildControlcbl_hostel1();
-            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(this.__BuildControlcbl_hostel1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
             return @__ctrl;
         }
@@ -254,17 +216,11 @@ namespace ASP
         private void BuildUpdatePanel1Content(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = __ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            System.Web.UI.WebControls.TextBox __ctrl1;
-            __ctrl1 = this.__BuildControltxt_hostel1();
-            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControltxt_hostel1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            System.Web.UI.WebControls.Panel __ctrl2;
-            __ctrl2 = this.__BuildControlpanelhostel();
-            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(this.__BuildControlpanelhostel());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.PopupControlExtender __ctrl3;
-            __ctrl3 = this.__BuildControlPopupControlExtender3();
-            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(this.__BuildControlPopupControlExtender3());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
         
@@ -385,13 +341,9 @@ namespace ASP
             @__ctrl.Visible = false;
             System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            System.Web.UI.WebControls.Button __ctrl1;
-            __ctrl1 = this.__BuildControlbtn_transfer();
-            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_transfer());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            System.Web.UI.WebControls.Button __ctrl2;
-            __ctrl2 = this.__BuildControlbtn_transferexit();
-            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_transferexit());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
             return @__ctrl;
         }
@@ -411,39 +363,23 @@ namespace ASP
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
             System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
-            System.Web.UI.WebControls.ImageButton __ctrl1;
-            __ctrl1 = this.__BuildControlimgbtn_close();
-            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControlimgbtn_close());
             // The three resource blocks are consecutive slices of the same resource: 12472 + 373 =
             // 12845, 12845 + 452 = 13297, and 13297 + 258 = 13555.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12472, 373, true));
-            System.Web.UI.WebControls.Label __ctrl2;
-            __ctrl2 = this.__BuildControlLabel2();
-            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(this.__BuildControlLabel2());
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12845, 452, true));
-            System.Web.UI.WebControls.Label __ctrl3;
-            __ctrl3 = this.__BuildControllbl_hostelname();
-            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(this.__BuildControllbl_hostelname());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
-            System.Web.UI.UpdatePanel __ctrl4;
-            __ctrl4 = this.__BuildControlUpdatePanel1();
-            @__parser.AddParsedSubObject(__ctrl4);
+            @__parser.AddParsedSubObject(this.__BuildControlUpdatePanel1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </td>\r\n                                <td>\r\n                                    "));
-            System.Web.UI.WebControls.Button __ctrl5;
-            __ctrl5 = this.__BuildControlbtn_transfergo();
-            @__parser.AddParsedSubObject(__ctrl5);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_transfergo());
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(13297, 258, true));
-            System.Web.UI.WebControls.Label __ctrl6;
-            __ctrl6 = this.__BuildControllbl_error2();
-            @__parser.AddParsedSubObject(__ctrl6);
+            @__parser.AddParsedSubObject(this.__BuildControllbl_error2());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </div>\r\n                    </center>\r\n                    <center>\r\n                        "));
-            FarPoint.Web.Spread.FpSpread __ctrl7;
-            __ctrl7 = this.__BuildControlFpSpread3();
-            @__parser.AddParsedSubObject(__ctrl7);
+            @__parser.AddParsedSubObject(this.__BuildControlFpSpread3());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </center>\r\n                    <br />\r\n                    "));
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl8;
-            __ctrl8 = this.__BuildControldiv2();
-            @__parser.AddParsedSubObject(__ctrl8);
+            @__parser.AddParsedSubObject(this.__BuildControldiv2());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                </div>\r\n            "));
             return @__ctrl;
         }
@@ -651,13 +587,9 @@ namespace ASP
             @__ctrl.Visible = false;
             System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            System.Web.UI.WebControls.Button __ctrl1;
-            __ctrl1 = this.__BuildControlbtn_newadd3();
-            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_newadd3());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
-            System.Web.UI.WebControls.Button __ctrl2;
-            __ctrl2 = this.__BuildControlbtn_exit3();
-            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_exit3());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
             return @__ctrl;
         }
