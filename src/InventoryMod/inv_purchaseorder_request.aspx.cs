@@ -22,7 +22,6 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
     DataSet dscat = new DataSet();
     string TotalValue = " ";
     string q1 = " ";
-    string q2 = string.Empty;
     string[] spl_values;
     string selectdate;
     InsproDirectAccess da = new InsproDirectAccess();
@@ -343,28 +342,26 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
     /// </summary>
     protected void Fp_btn_Click(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
-        string activerow = FpSpread1.ActiveSheetView.ActiveRow.ToString();
-        string activecol = FpSpread1.ActiveSheetView.ActiveColumn.ToString();
-        if (Convert.ToInt32(activerow) != -1 && Convert.ToInt32(activecol) == 1)
+        int activerow = FpSpread1.ActiveSheetView.ActiveRow;
+        int activecol = FpSpread1.ActiveSheetView.ActiveColumn;
+        if (activerow != -1 && activecol == 1)
         {
-            lblordercode.Text = FpSpread1.Sheets[0].Cells[Convert.ToInt32(activerow), 3].Text;
-            txtordercode.Text = FpSpread1.Sheets[0].Cells[Convert.ToInt32(activerow), 1].Text;
+            lblordercode.Text = FpSpread1.Sheets[0].Cells[activerow, 3].Text;
+            txtordercode.Text = FpSpread1.Sheets[0].Cells[activerow, 1].Text;
             // The order code is read from the Tag of column 3, not from its display text; the
             // vendor is the row's, by its code in column 1.
-            string orderCode = FpSpread1.Sheets[0].Cells[Convert.ToInt32(activerow), 3].Tag as string;
-            q1 = "select Vendor_Code, vendor_name from co_vendormaster where vendor_code='" + SqlText(FpSpread1.Sheets[0].Cells[Convert.ToInt32(activerow), 1].Text) + "'";
-            q2 = da.GetFunction(q1);
-            string venCode = q2;
+            string orderCode = FpSpread1.Sheets[0].Cells[activerow, 3].Tag as string;
+            q1 = "select Vendor_Code, vendor_name from co_vendormaster where vendor_code='" + SqlText(FpSpread1.Sheets[0].Cells[activerow, 1].Text) + "'";
+            string venCode = da.GetFunction(q1);
 
 
 
             // A row names no item: the item is the first one picked for the search.
             q1 = "select item_code,item_name from item_master where Item_Code= '" + SqlText(cbl_item.SelectedValue) + "' ";
-            q2 = da.GetFunction(q1);
-            string iteCode = q2;
+            string itemCode = da.GetFunction(q1);
 
             txt_vendorname.Text = venCode;
-            txt_item.Text = iteCode;
+            txt_item.Text = itemCode;
 
             // The indents of the row's order are marked inactive in both IndMasters and
             // wounpvorder before the search runs again, so the refreshed grid reflects the change.
@@ -451,27 +448,24 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                 {
                     if (cbl_vendor.Items[i].Selected)
                     {
-                        vendorName = "" + cbl_vendor.Items[i].Text + "";
+                        vendorName = cbl_vendor.Items[i].Text;
                         q1 = "select vendor_code from co_vendormaster where vendor_name='" + SqlText(vendorName) + "' ";
-                        q2 = da.GetFunction(q1);
-                        string vendor_code = q2;
+                        string vendor_code = da.GetFunction(q1);
 
                         for (int j = 0; j < cbl_oc.Items.Count; j++)
                         {
                             if (cbl_oc.Items[j].Selected)
                             {
                                 q1 = "select Ordercode from wounpvorder where orderName='" + SqlText(cbl_oc.Items[j].Text) + "' ";
-                                q2 = da.GetFunction(q1);
-                                string Ordercode = q2;
+                                string Ordercode = da.GetFunction(q1);
 
                                 for (int k = 0; k < cbl_item.Items.Count; k++)
                                 {
                                     if (cbl_item.Items[k].Selected)
                                     {
-                                        itemName = "" + cbl_item.Items[k].Text + "";
+                                        itemName = cbl_item.Items[k].Text;
                                         q1 = "select item_code from item_master where item_name='" + SqlText(itemName) + "'";
-                                        q2 = da.GetFunction(q1);
-                                        string itemCode = q2;
+                                        string itemCode = da.GetFunction(q1);
 
 
                                         // The user filter is retargeted from user_code to the
@@ -608,18 +602,16 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                         {
                             if (cbl_vendor.Items[i].Selected)
                             {
-                                vendorName = "" + cbl_vendor.Items[i].Text + "";
+                                vendorName = cbl_vendor.Items[i].Text;
                                 q1 = "select vendor_code from co_vendormaster where vendor_name='" + SqlText(vendorName) + "' ";
-                                q2 = da.GetFunction(q1);
-                                string Vendor_Code = q2;
+                                string Vendor_Code = da.GetFunction(q1);
 
                                 for (int j = 0; j < cbl_oc.Items.Count; j++)
                                 {
                                     if (cbl_oc.Items[j].Selected)
                                     {
                                         q1 = "select Ordercode from wounpvorder where orderName='" + SqlText(cbl_oc.Items[j].Text) + "' ";
-                                        q2 = da.GetFunction(q1);
-                                        string Ordercode = q2;
+                                        string Ordercode = da.GetFunction(q1);
                                    
                                         {
 
@@ -809,12 +801,10 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
         string uppotime = DateTime.Now.ToString("h:mm:ss tt");
         for (int row = 0; row < Fpspread3.Sheets[0].RowCount; row++)
         {
-            int activerowindex = row;
-            string item_code = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 1].Text);
-            string venorName = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 2].Text);
-            string vendorname = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 3].Text);
-            string order_code = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 4].Text);
-            string misitemcode = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 5].Text);
+            string item_code = Fpspread3.Sheets[0].Cells[row, 1].Text;
+            string vendorName = Fpspread3.Sheets[0].Cells[row, 2].Text;
+            string orderName = Fpspread3.Sheets[0].Cells[row, 4].Text;
+            string misitemcode = Fpspread3.Sheets[0].Cells[row, 5].Text;
             // Splits the ViewState order list back on the same "','" separator used to join it. An
             // empty or missing list (Approve without PO Print) yields one empty entry, so the inner
             // loop still runs once.
@@ -822,7 +812,7 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
 
             for (int i = 0; i < subpo.Length; i++)
             {
-                string order = subpo[i].ToString();
+                string order = subpo[i];
                 // The next serial is max(SerialNo)+1 from DeclarationPO. The same value is used as
                 // the InsPO Doc_Code and as ReqFK on the item rows, which links the header to its
                 // items, and is recorded in DeclarationPO so the next purchase order gets the next one.
@@ -832,12 +822,10 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
 
               
                 q1 = "";
-                q1 = "select Vendor_Code,vendor_name from co_vendormaster where vendor_name='" + SqlText(venorName) + "' ";
-                q2 = da.GetFunction(q1);
-                string vencode = q2;
-                q1 = "select ordercode from wounpvorder where orderName='" + SqlText(order_code) + "' ";
-                q2 = da.GetFunction(q1);
-                string Ordercode = q2;
+                q1 = "select Vendor_Code,vendor_name from co_vendormaster where vendor_name='" + SqlText(vendorName) + "' ";
+                string vencode = da.GetFunction(q1);
+                q1 = "select ordercode from wounpvorder where orderName='" + SqlText(orderName) + "' ";
+                string Ordercode = da.GetFunction(q1);
                 // With PO Print's list, a row is written only in the pass of its own order.
                 if (order != "" && order != Ordercode)
                     continue;
@@ -846,7 +834,7 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
                 // Doc_Type is fixed at 4, and CurrentStatus starts at '0' with ApproveFlag '1'.
                 sql = "INSERT INTO InsPO (finyearfk,Doc_Code,Reqbyusercode,Deptcode,Doc_Type,Doc_Year,DateCreated,TimeCreated,CurrentStatus,PRReq,Isreq,cm_collegecode,OrderCode,VendorCode,appltypefk,ApproveFlag) " +
         " VALUES (NULL,'" + SqlText(MAXROW1) + "','" + SqlText(purchaserId) + "','" + SqlText(findthecollegecode) + "',4,NULL,'" + SqlText(uppodate) + "','" + uppotime + "','0','1','0','" + SqlText(findthecollegecode) + "','" + SqlText(Ordercode) + "','" + SqlText(vencode) + "','1','1')";
-                int ins = da.insert_method(sql, htin, "Text");
+                da.insert_method(sql, htin, "Text");
                 htin["@SerialNo"] = MAXROW1;
                 da.insert_method("insert into DeclarationPO (SerialNo) values (@SerialNo)", htin, "Text");
 
@@ -855,22 +843,21 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
 
                 // A cell holding "_" means there is no item, so no InsPOItem row is written for
                 // it. The same rule applies to the misc item code below.
-                if (item_code != '_'.ToString())
+                if (item_code != "_")
                 {
                     q1 = "";
                     q1 = "select item_code,item_name from item_master where item_code= '" + SqlText(item_code) + "' ";
-                    q2 = da.GetFunction(q1);
-                    string ItemCode = q2;
+                    string ItemCode = da.GetFunction(q1);
 
                     // Item rows start with every quantity, rate and amount at 0 and with no
                     // dispatch or receipt dates.
                     string insert_qry = "insert into InsPOItem(ReqFK, ItemCode, Quantity, Rate, DeclareQty, DispDate, Receiveddate, Billqty, Issuedqty,Amount) values('" + SqlText(MAXROW1) + "','" + SqlText(ItemCode) + "',0,0,0,NULL,NULL,0,0,0)";
-                    int r_qry = da.insert_method(insert_qry, hat_header, "Text");
+                    da.insert_method(insert_qry, hat_header, "Text");
                 }
-                if (misitemcode != '_'.ToString())
+                if (misitemcode != "_")
                 {
                     string insert_qry = "insert into InsPOItem(ReqFK, ItemCode, Quantity, Rate, DeclareQty, DispDate, Receiveddate, Billqty, Issuedqty,Amount) values('" + SqlText(MAXROW1) + "','" + SqlText(misitemcode) + "',0,0,0,NULL,NULL,0,0,0)";
-                    int r_qry = da.insert_method(insert_qry, hat_header, "Text");
+                    da.insert_method(insert_qry, hat_header, "Text");
                 }
             }
 
@@ -895,12 +882,9 @@ public partial class inv_purchaseorder_request : System.Web.UI.Page
     {
         for (int row = 0; row < Fpspread3.Sheets[0].RowCount; row++)
         {
-            int activerowindex = row;
-            string orderitemcode = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 6].Text);
-            string itemcode = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 2].Text);
-            string itemtype = Convert.ToString(Fpspread3.Sheets[0].Cells[activerowindex, 3].Text);
+            string indentCode = Fpspread3.Sheets[0].Cells[row, 6].Text;
 
-            int q2 = da.update_method_wo_parameter("Update wounpvorder Set ActiveStatus=0 where Ind_Code='" + SqlText(orderitemcode) + "'", "Text");
+            da.update_method_wo_parameter("Update wounpvorder Set ActiveStatus=0 where Ind_Code='" + SqlText(indentCode) + "'", "Text");
 
             lbl_error.Visible = false;
             imgdiv2.Visible = true;
